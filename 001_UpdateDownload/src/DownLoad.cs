@@ -20,7 +20,7 @@ namespace UpdateDownload
         public int LRC = 0;
         public int m = 0;
         public string[] downloadLists;
-        private string DownLoadAddress = "http://203.0.113.104:4967/webapp/";
+        private string DownLoadAddress = Properties.Settings.Default.DownLoadAddress;
         public DownLoad()
         {
             InitializeComponent();
@@ -188,6 +188,11 @@ namespace UpdateDownload
                         }
                     }
                     #endregion
+                    if (LRC == 0)
+                    {
+                        downLoadArray.Add(i.ToString());
+                        FileName.Items.Add(root.ChildNodes[i].ChildNodes[0].InnerText, 1);
+                    }
                     v[i, 0] = root.ChildNodes[i].ChildNodes[0].InnerText;
                     v[i, 1] = CheckDestPath(root.ChildNodes[i].ChildNodes[1].InnerText);
                     v[i, 2] = root.ChildNodes[i].ChildNodes[2].InnerText;
