@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using Excel = Microsoft.Office.Interop.Excel;
 namespace lanradex
 {
     public class F_ImportCrs : System.Windows.Forms.Form

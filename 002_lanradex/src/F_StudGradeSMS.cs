@@ -8,6 +8,7 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Web.Services;
+using lanradex.NorbevioWebService;
 
 namespace lanradex
 {

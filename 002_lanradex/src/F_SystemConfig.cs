@@ -7,6 +7,16 @@ namespace lanradex
 {
 	public partial class F_SystemConfig : System.Windows.Forms.Form
 	{
+		/// <summary>
+		/// Shared result table of the loaders (GetClass, SearchCrsTeacher, GetSchoolDept, GetTeacherList).
+		/// </summary>
+		private DataTable dt;
+
+		public F_SystemConfig()
+		{
+			InitializeComponent();
+		}
+
 		public void CrsTeacher_GetClass(int SectID)
 		{
 			try
