@@ -9,7 +9,8 @@ start_server
 trap '[ -n "$SERVER_PID" ] && kill $SERVER_PID' EXIT
 runner="${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
 set +e
-xvfb-run -a mono "$runner" tests/bin/Debug/net48/Tests.dll -noshadow -parallel none | tee /tmp/test-output.txt
+# A modal message box left open by a broken job would hang the run: bound it.
+timeout 1500 xvfb-run -a mono "$runner" tests/bin/Debug/net48/Tests.dll -noshadow -parallel none | tee /tmp/test-output.txt
 rc=${PIPESTATUS[0]}
 set -e
 summary=$(grep -E "Total: [0-9]+" /tmp/test-output.txt | tail -1)
