@@ -14,8 +14,12 @@ case "$1" in
         start_server
         cd bin && mono UpdateDownload.exe
         ;;
+    client)
+        start_server
+        cd bin && mono lanradex.exe
+        ;;
     *)
-        echo "usage: bash start.sh server|updater" >&2
+        echo "usage: bash start.sh server|updater|client" >&2
         exit 2
         ;;
 esac

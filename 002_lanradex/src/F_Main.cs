@@ -762,7 +762,7 @@ namespace lanradex
 
         private void Menu_UseHelp_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://www.school-help.example/软件说明书.doc");
+            System.Diagnostics.Process.Start(Properties.Settings.Default.HelpUrl);
         }
 
         private void Menu_RFPvalue_Click(object sender, EventArgs e)

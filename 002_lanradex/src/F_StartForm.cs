@@ -597,7 +597,7 @@ namespace lanradex
             txt_Date.Text = DateTime.Now.ToLongDateString();
 
             TeacherRecv();
-            Uri myUri = new Uri("http://203.0.113.10:4967/softweb/index.asp?schoolid=" + PublicModule.SchoolID + "&teacherid=" + PublicModule.Sir.id.ToString());
+            Uri myUri = new Uri(Properties.Settings.Default.NewsUrl + "?schoolid=" + PublicModule.SchoolID + "&teacherid=" + PublicModule.Sir.id.ToString());
             web_SmallWeb.Url = myUri;
             CMCCBestowTPFare();
         }
