@@ -23,12 +23,12 @@ server_up() {
 # Starts the stand-in in the background unless it already answers; SERVER_PID is set when started here.
 start_server() {
     server_up && return 0
-    mono stubs/NorbevioServices/bin/NorbevioHost.exe >/tmp/norbevio-stand-in.log 2>&1 &
+    mono stubs/NorbevioServices/bin/NorbevioHost.exe >"${TMPDIR:-/tmp}/norbevio-stand-in.$$.log" 2>&1 &
     SERVER_PID=$!
     for i in $(seq 1 60); do
         server_up && return 0
         sleep 1
     done
-    echo "the server stand-in did not start; see /tmp/norbevio-stand-in.log" >&2
+    echo "the server stand-in did not start; see "${TMPDIR:-/tmp}/norbevio-stand-in.$$.log"" >&2
     return 1
 }
