@@ -2,7 +2,12 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
+using System.Reflection;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
+using lanradex.NorbevioWebService;
 
 namespace lanradex
 {
@@ -398,6 +403,8 @@ namespace lanradex
                     PrintOutBook.Enabled = false;
                 }
             }
+            // 删除 (a status change) follows 彻底删除: the same right, and never in history.
+            tbtn_changes.Enabled = tbtn_Delete.Enabled;
         }
         /// <summary>
         /// 载入年级
@@ -667,6 +674,912 @@ namespace lanradex
                 // Focus goes back to the search box after selecting the row, so typing can
                 // continue without clicking back into it.
                 txt_Search.Focus();
+            }
+        }
+        /// <summary>
+        /// 复制的学生资料（粘贴用）
+        /// </summary>
+        private Student copied = null;
+        /// <summary>
+        /// 打开日历的日期框
+        /// </summary>
+        private TextBox dateBox = null;
+
+        /// <summary>
+        /// 详细资料的控件和它显示的学生字段，两两成对
+        /// </summary>
+        private object[] Fields()
+        {
+            // The student's contact phone is guardian 1's (txtFatherMobile, read back last).
+            return new object[] {
+                txt_Name, "Name", cmb_Sex, "Sex", date_Birthday, "BirthDay", cmb_BirthAdd, "BirthAdd", txt_BirthAdd_City, "BirthAdd_City",
+                txt_BirthAdd_County, "BirthAdd_County", cmbG_NativePlace, "G_NativePlace", cmb_National, "National",
+                cmbG_Country, "G_Country", cmbG_ID_Type, "G_ID_Type", txt_IDCard, "ID_Card", cmbG_Outlander, "G_Outlander",
+                cmb_Party, "Party", cmb_Health, "Health", txt_TimeCard, "TimeCard", txtG_StudName_PinYing, "G_StudName_PinYing",
+                txt_OldName, "OldName", txtG_ID_Valid, "G_ID_Valid", cmb_Prov, "Prov", txt_City, "City", txt_County, "County",
+                cmb_Category, "Category", txtG_Forte, "G_Forte", txt_No, "NO", txt_SectNum, "SeatNum", txt_inSchoolTime, "inSchoolTime",
+                cmb_inSchoolType, "inSchoolType", cmb_StudyingMode, "StudyingMode", cmbG_ComeFrom, "G_ComeFrom",
+                txt_FamilyAdd, "FamilyAdd", txtG_Mail_ADD, "G_Mail_ADD", txt_RegionAdd, "RegionAdd", txtStudFatherMobile, "FatherMobile",
+                txt_PostNo, "PostNO", txtG_Email, "G_Email", txtG_HomePage, "G_HomePage", cmbG_ChinaOne, "G_ChinaOne",
+                cmbG_Preschool_EDU, "G_Preschool_EDU", cmb_isLeft_Behind, "isLeft_Behind", cmb_isFW_Children, "isFW_Children",
+                cmbG_Orphan, "G_Orphan", cmb_Lieshu, "Lieshu", cmbG_ShuiBan, "G_ShuiBan", cmbG_DeformityType, "G_DeformityType",
+                cmbG_GOV_Pay, "G_GOV_Pay", cmbG_NeedHelp, "G_NeedHelp", cmbG_YiBu, "G_YiBu", txtG_ToSchoolRange, "G_ToSchoolRange",
+                cmbG_ToSchoolBy, "G_ToSchoolBy", cmbG_SchoolBus, "G_SchoolBus", txtFatherName, "FatherName",
+                txtG_FatherRelatEx, "G_FatherRelatEx", cmbG_FatherNational, "G_FatherNational", txtFatherComp, "FatherComp",
+                txtG_Father_ADD_Now, "G_Father_ADD_Now", cmbG_Father_Prov, "G_Father_Prov", txtFatherMobile, "FatherMobile",
+                cmbG_FatherGuardian, "G_FatherGuardian", cmbG_F_ID_Card_Type, "G_F_ID_Card_Type", txtG_F_ID_Card, "G_F_ID_Card",
+                txtG_F_Duty, "G_F_Duty", txtMaterName, "MaterName", txtG_MaterRelatEx, "G_MaterRelatEx",
+                cmbG_MaterNational, "G_MaterNational", txtMaterComp, "MaterComp", txtG_Mater_ADD_Now, "G_Mater_ADD_Now",
+                cmbG_Mater_Prov, "G_Mater_Prov", txtMaterMobile, "MaterMobile", cmbG_MaterGuardian, "G_MaterGuardian",
+                cmbG_M_ID_Card_Type, "G_M_ID_Card_Type", txtG_M_ID_Card, "G_M_ID_Card", txtG_M_Duty, "G_M_Duty",
+                txt_inSchoolDate, "inSchoolDate", txt_InCredits, "InCredits", txt_FromSchool, "FromSchool", cmb_Changes, "changes",
+                txt_ChangesDate, "changesDate", txt_NoteChange, "NoteChanges", txt_Memo, "Memo", cmb_School_Prov, "School_Prov",
+                txt_School_City, "School_City", txt_School_County, "School_County", cmb_StudType, "StudType",
+                cmb_FamilyType, "FamilyType", txt_Region, "Region" };
+        }
+        /// <summary>
+        /// 显示列表中当前学生的全部资料；没有学生时清空
+        /// </summary>
+        private void Contorls_Refresh()
+        {
+            Student stud = new Student();
+            studID = -1;
+            if (grid_StudentList.CurrentRow != null)
+            {
+                studID = Convert.ToInt32(grid_StudentList.CurrentRow.Cells["StudentID"].Value);
+                stud = PublicModule.norbevioService.GetStudentDetail(studID);
+            }
+            ShowStudent(stud);
+        }
+        /// <summary>
+        /// 在详细资料中显示学生（studID 先设好）
+        /// </summary>
+        private void ShowStudent(Student stud)
+        {
+            object[] fields = Fields();
+            for (int i = 0; i < fields.Length; i += 2)
+            {
+                object value = typeof(Student).GetProperty((string)fields[i + 1]).GetValue(stud, null);
+                if (fields[i] is DateTimePicker)
+                {
+                    // The picker cannot be empty: no birthday shows the designer's 1900-01-01.
+                    ((DateTimePicker)fields[i]).Value = (DateTime)value > DateTimePicker.MinimumDateTime ? (DateTime)value : new DateTime(1900, 1, 1);
+                }
+                else if (fields[i] is ComboBox)
+                {
+                    ComboBox box = (ComboBox)fields[i];
+                    box.SelectedIndex = box.FindStringExact(value is bool ? ((bool)value ? "是" : "否") : Convert.ToString(value));
+                }
+                else
+                {
+                    ((TextBox)fields[i]).Text = value is DateTime ? ((DateTime)value == DateTime.MinValue ? "" : ((DateTime)value).ToString("yyyy-MM-dd")) : Convert.ToString(value);
+                }
+            }
+            // The class box holds ComboBoxItems keyed by ClassID.
+            cmb_Classid.SelectedIndex = -1;
+            for (int i = 0; i < cmb_Classid.Items.Count; i++)
+            {
+                ComboBoxItem item = cmb_Classid.Items[i] as ComboBoxItem;
+                if (item != null && item.Value.ToString() == stud.Classid)
+                {
+                    cmb_Classid.SelectedIndex = i;
+                }
+            }
+            txtSectName.Text = cmb_Sect.Text;
+            // A record the education bureau has keeps its name.
+            tlab_Wraing.Visible = stud.IsSubmited;
+            txt_Name.ReadOnly = stud.IsSubmited;
+            grid_Omobile.Rows.Clear();
+            if (studID != -1)
+            {
+                foreach (DataRow row in PublicModule.norbevioService.GetStudentOrderMobile(studID).Tables[0].Rows)
+                {
+                    grid_Omobile.Rows.Add(row["Omobile"], row["operation"]);
+                }
+            }
+            ShowPhoto();
+        }
+        /// <summary>
+        /// 读出详细资料中的学生
+        /// </summary>
+        private Student ReadStudent()
+        {
+            Student stud = new Student();
+            object[] fields = Fields();
+            for (int i = 0; i < fields.Length; i += 2)
+            {
+                PropertyInfo field = typeof(Student).GetProperty((string)fields[i + 1]);
+                string text = ((Control)fields[i]).Text.Trim();
+                DateTime date;
+                float number;
+                if (fields[i] is DateTimePicker)
+                {
+                    field.SetValue(stud, ((DateTimePicker)fields[i]).Value.Date, null);
+                }
+                else if (field.PropertyType == typeof(DateTime))
+                {
+                    // An empty date is not sent: the server keeps the one it has.
+                    field.SetValue(stud, DateTime.TryParse(text, out date) ? date : DateTime.MinValue, null);
+                }
+                else if (field.PropertyType == typeof(bool))
+                {
+                    field.SetValue(stud, text == "是", null);
+                }
+                else if (field.PropertyType == typeof(float))
+                {
+                    field.SetValue(stud, float.TryParse(text, out number) ? number : 0F, null);
+                }
+                else
+                {
+                    field.SetValue(stud, text, null);
+                }
+            }
+            ComboBoxItem cls = cmb_Classid.SelectedItem as ComboBoxItem;
+            stud.ID = studID;
+            stud.SectID = SetSectID;
+            stud.Classid = cls == null ? "" : cls.Value.ToString();
+            return stud;
+        }
+        /// <summary>
+        /// 显示学生相片（开着“显示学生相片”时）
+        /// </summary>
+        private void ShowPhoto()
+        {
+            pic_IMG.Image = null;
+            if (tbtn_Menu_ViewStudIMG.Checked && txt_No.Text.Trim() != "")
+            {
+                byte[] photo = PublicModule.norbevioService.GetStudentPhoto(txt_No.Text.Trim());
+                if (photo != null && photo.Length > 0)
+                {
+                    pic_IMG.Image = Image.FromStream(new MemoryStream(photo));
+                }
+            }
+        }
+        /// <summary>
+        /// 选中的班级；选中年级（根结点）时为 "NULL"，即全年级
+        /// </summary>
+        private string SelectedClass()
+        {
+            TreeNode node = tree_Class.SelectedNode;
+            return node == null || node.Level == 0 ? "NULL" : node.Name;
+        }
+        /// <summary>
+        /// 重新载入学生列表，选中该姓名的学生（没有时第一个）并显示其资料
+        /// </summary>
+        private void ReloadList(string name)
+        {
+            GetStudList(SetSectID, SelectedClass());
+            foreach (DataGridViewRow row in grid_StudentList.Rows)
+            {
+                if (row.Cells["StudName"].Value.ToString() == name)
+                {
+                    grid_StudentList.CurrentCell = row.Cells["StudName"];
+                }
+            }
+            if (grid_StudentList.CurrentRow == null && grid_StudentList.Rows.Count > 0)
+            {
+                grid_StudentList.CurrentCell = grid_StudentList.Rows[0].Cells["StudName"];
+            }
+            Contorls_Refresh();
+        }
+        /// <summary>
+        /// 在主窗口中打开子窗口，还开着的旧窗口先关闭
+        /// </summary>
+        private T OpenChild<T>(T old, T form) where T : Form
+        {
+            if (old != null && !old.IsDisposed)
+            {
+                old.Close();
+            }
+            form.MdiParent = this.MdiParent;
+            form.Show();
+            return form;
+        }
+        /// <summary>
+        /// 资料导入、批量调班后刷新：sender 为改动的班级（"" 为当前班级）
+        /// </summary>
+        private void StudInfo_Update(object sender, EventArgs e)
+        {
+            TreeNode[] nodes = tree_Class.Nodes.Find(Convert.ToString(sender), true);
+            if (nodes.Length > 0 && tree_Class.SelectedNode != nodes[0])
+            {
+                tree_Class.SelectedNode = nodes[0];
+            }
+            else
+            {
+                ReloadList(null);
+            }
+        }
+
+        private void cmb_Sect_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            SetSectID = Convert.ToInt32(((ComboBoxItem)cmb_Sect.SelectedItem).Value);
+            GetClass(SetSectID);
+            // Without classes nothing gets selected in the tree: the (empty) grade is listed instead.
+            if (tree_Class.SelectedNode == null)
+            {
+                ReloadList(null);
+            }
+        }
+
+        private void tree_Class_AfterSelect(object sender, TreeViewEventArgs e)
+        {
+            ReloadList(null);
+        }
+
+        private void grid_StudentList_CellClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex >= 0)
+            {
+                Contorls_Refresh();
+            }
+        }
+
+        /// <summary>
+        /// 上下键换学生时显示其资料
+        /// </summary>
+        private void grid_StudentList_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (grid_StudentList.CurrentRow == null || (e.KeyCode != Keys.Up && e.KeyCode != Keys.Down))
+            {
+                return;
+            }
+            int row = grid_StudentList.CurrentRow.Index + (e.KeyCode == Keys.Down ? 1 : -1);
+            if (row >= 0 && row < grid_StudentList.Rows.Count)
+            {
+                grid_StudentList.CurrentCell = grid_StudentList.Rows[row].Cells["StudName"];
+            }
+            e.Handled = true;
+            Contorls_Refresh();
+        }
+
+        /// <summary>
+        /// 停止正在进行的导出
+        /// </summary>
+        private void btn_stop_Click(object sender, EventArgs e)
+        {
+            Stop = true;
+        }
+
+        #region 日期框：单击打开日历，选中的日期填回
+        private void ShowCalendar(TextBox box)
+        {
+            DateTime date;
+            dateBox = box;
+            date_ChangesDate.SetDate(DateTime.TryParse(box.Text, out date) ? date : DateTime.Today);
+            panel_DateForm.Location = panel1.PointToClient(box.PointToScreen(new Point(0, box.Height)));
+            panel_DateForm.Visible = true;
+            panel_DateForm.BringToFront();
+        }
+
+        // What is not a date is cleared.
+        private void CheckDate(TextBox box)
+        {
+            DateTime date;
+            if (!DateTime.TryParse(box.Text, out date))
+            {
+                box.Text = "";
+            }
+        }
+
+        private void date_ChangesDate_DateSelected(object sender, DateRangeEventArgs e)
+        {
+            dateBox.Text = e.Start.ToString("yyyy-MM-dd");
+            panel_DateForm.Visible = false;
+        }
+
+        private void btn_PanelcClose_Click(object sender, EventArgs e)
+        {
+            panel_DateForm.Visible = false;
+        }
+
+        private void txt_inSchoolTime_Click(object sender, EventArgs e)
+        {
+            ShowCalendar(txt_inSchoolTime);
+        }
+
+        private void txt_inSchoolTime_Leave(object sender, EventArgs e)
+        {
+            CheckDate(txt_inSchoolTime);
+        }
+
+        private void txt_inSchoolDate_Click(object sender, EventArgs e)
+        {
+            ShowCalendar(txt_inSchoolDate);
+        }
+
+        private void txt_inSchoolDate_Leave(object sender, EventArgs e)
+        {
+            CheckDate(txt_inSchoolDate);
+        }
+
+        private void txt_ChangesDate_Click(object sender, EventArgs e)
+        {
+            ShowCalendar(txt_ChangesDate);
+        }
+
+        private void txt_ChangesDate_Leave(object sender, EventArgs e)
+        {
+            CheckDate(txt_ChangesDate);
+        }
+        #endregion
+
+        #region 身份证件
+        /// <summary>
+        /// 证件类型为居民身份证（或未填）时检查号码：18 位，前 17 位为数字，末位为数字或 X
+        /// </summary>
+        private bool CheckIDCard(ComboBox type, TextBox number)
+        {
+            string no = number.Text.Trim();
+            if (no == "" || (type.Text != "" && type.Text != "居民身份证") || Regex.IsMatch(no, "^[0-9]{17}[0-9Xx]$"))
+            {
+                return true;
+            }
+            MessageBox.Show("“" + no + "”不是有效的居民身份证号码", "提示");
+            return false;
+        }
+
+        /// <summary>
+        /// 学生的身份证号带出出生日期（第 7-14 位）和性别（第 17 位，单数为男）
+        /// </summary>
+        private void txt_IDCard_Leave(object sender, EventArgs e)
+        {
+            DateTime birthday;
+            string no = txt_IDCard.Text.Trim();
+            if (no != "" && CheckIDCard(cmbG_ID_Type, txt_IDCard) && no.Length == 18
+                && DateTime.TryParseExact(no.Substring(6, 8), "yyyyMMdd", null, System.Globalization.DateTimeStyles.None, out birthday))
+            {
+                date_Birthday.Value = birthday;
+                cmb_Sex.SelectedIndex = cmb_Sex.FindStringExact((no[16] - '0') % 2 == 1 ? "男" : "女");
+            }
+        }
+
+        private void txtG_F_ID_Card_Leave(object sender, EventArgs e)
+        {
+            CheckIDCard(cmbG_F_ID_Card_Type, txtG_F_ID_Card);
+        }
+
+        private void txtG_M_ID_Card_Leave(object sender, EventArgs e)
+        {
+            CheckIDCard(cmbG_M_ID_Card_Type, txtG_M_ID_Card);
+        }
+
+        // A 居民身份证 number has 18 characters; other papers may be longer.
+        private void cmbG_ID_Type_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            txt_IDCard.MaxLength = cmbG_ID_Type.Text == "居民身份证" ? 18 : 32767;
+        }
+
+        private void cmbG_F_ID_Card_Type_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            txtG_F_ID_Card.MaxLength = cmbG_F_ID_Card_Type.Text == "居民身份证" ? 18 : 32767;
+        }
+
+        private void cmbG_M_ID_Card_Type_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            txtG_M_ID_Card.MaxLength = cmbG_M_ID_Card_Type.Text == "居民身份证" ? 18 : 32767;
+        }
+        #endregion
+
+        #region 其他字段
+        /// <summary>
+        /// 学生的联系电话即家庭成员或监护人一的电话
+        /// </summary>
+        private void txtStudFatherMobile_TextChanged(object sender, EventArgs e)
+        {
+            txtFatherMobile.Text = txtStudFatherMobile.Text;
+        }
+
+        /// <summary>
+        /// 填写提示短信发往监护人二的手机，号码有效时才能发
+        /// </summary>
+        private void txtMaterMobile_TextChanged(object sender, EventArgs e)
+        {
+            tbtn_sendCanEditSMS.Enabled = PublicModule.CheckMobileNO(txtMaterMobile.Text.Trim());
+        }
+
+        /// <summary>
+        /// 学生的民族选定后，还没填的父母民族随之填上
+        /// </summary>
+        private void cmb_National_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            foreach (ComboBox parent in new ComboBox[] { cmbG_FatherNational, cmbG_MaterNational })
+            {
+                if (parent.Text == "")
+                {
+                    parent.SelectedIndex = parent.FindStringExact(cmb_National.Text);
+                }
+            }
+        }
+
+        /// <summary>
+        /// 家庭成员表在隐藏的“未使用的字段”中，成员资料由两个监护人框保存，表格不让编辑
+        /// </summary>
+        private void grid_FamilyInfo_CellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
+        {
+            e.Cancel = true;
+        }
+
+        /// <summary>
+        /// 异动：变动情况为空时没有变动时间和说明
+        /// </summary>
+        private void cmb_Changes_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            txt_ChangesDate.Enabled = cmb_Changes.Text != "";
+            txt_NoteChange.Enabled = cmb_Changes.Text != "";
+            if (cmb_Changes.Text == "")
+            {
+                txt_ChangesDate.Text = "";
+                txt_NoteChange.Text = "";
+            }
+        }
+
+        // 户籍: a click on the box opens the list of districts, the one chosen goes into the box.
+        private void txt_Region_Click(object sender, EventArgs e)
+        {
+            cmb_Region.SelectedIndex = cmb_Region.FindStringExact(txt_Region.Text);
+            cmb_Region.Visible = true;
+            cmb_Region.Focus();
+        }
+
+        private void txt_Region_Leave(object sender, EventArgs e)
+        {
+            cmb_Region.Visible = cmb_Region.Focused;
+        }
+
+        private void cmb_Region_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            txt_Region.Text = cmb_Region.Text;
+        }
+
+        private void cmb_Region_Leave(object sender, EventArgs e)
+        {
+            cmb_Region.Visible = false;
+        }
+        #endregion
+
+        #region 相片
+        private void menu_PhotoSaveAs_Click(object sender, EventArgs e)
+        {
+            if (pic_IMG.Image == null)
+            {
+                return;
+            }
+            sFD_PhotoSave.Filter = "JPEG 图片|*.jpg";
+            sFD_PhotoSave.FileName = txt_No.Text.Trim() + ".jpg";
+            if (sFD_PhotoSave.ShowDialog() == DialogResult.OK)
+            {
+                pic_IMG.Image.Save(sFD_PhotoSave.FileName, ImageFormat.Jpeg);
+            }
+        }
+
+        private void Menu_Copy_Click(object sender, EventArgs e)
+        {
+            if (pic_IMG.Image != null)
+            {
+                Clipboard.SetImage(pic_IMG.Image);
+            }
+        }
+
+        private void tbtn_Menu_ViewStudIMG_Click(object sender, EventArgs e)
+        {
+            Properties.Settings.Default.IsShowPhoto = tbtn_Menu_ViewStudIMG.Checked.ToString();
+            Properties.Settings.Default.Save();
+            ShowPhoto();
+        }
+
+        private void tbtn_Camera_Click(object sender, EventArgs e)
+        {
+            if (txt_No.Text.Trim() == "")
+            {
+                MessageBox.Show("请先选择学生", "提示");
+                return;
+            }
+            f_StudInfoCamera = OpenChild(f_StudInfoCamera, new F_StudInfoCamera(txt_No.Text.Trim(), txt_Name.Text.Trim()));
+        }
+
+        private void tbtn_PhotoImport_Click(object sender, EventArgs e)
+        {
+            f_StudInfoPhotoImport = OpenChild(f_StudInfoPhotoImport, new F_StudInfoPhotoImPort());
+        }
+
+        private void tbtn_PhotoExport_Click(object sender, EventArgs e)
+        {
+            f_StudInfoPhotoExport = OpenChild(f_StudInfoPhotoExport, new F_StudInfoPhotoExport(SetSectID, SelectedClass()));
+        }
+        #endregion
+
+        #region 增加、删除、取消、保存
+        /// <summary>
+        /// 增加：清空详细资料，保存时加入其中选的班级（studID 为 -1）
+        /// </summary>
+        private void tbtn_Insert_Click(object sender, EventArgs e)
+        {
+            Student stud = new Student();
+            stud.Classid = SelectedClass();
+            studID = -1;
+            ShowStudent(stud);
+            txt_Name.Focus();
+        }
+
+        /// <summary>
+        /// 删除（异动）：学生转出、休学等，离开在校名单；变动情况选空白即回到在校
+        /// </summary>
+        private void tbtn_changes_Click(object sender, EventArgs e)
+        {
+            if (studID == -1)
+            {
+                MessageBox.Show("请先选择学生", "提示");
+                return;
+            }
+            // The change boxes sit in the hidden group of unused fields, so a small dialog asks for them.
+            ComboBox kind = new ComboBox { Name = "cmb_Kind", DropDownStyle = ComboBoxStyle.DropDownList, Width = 200 };
+            DateTimePicker date = new DateTimePicker { Name = "date_Kind", Format = DateTimePickerFormat.Custom, CustomFormat = "yyyy-MM-dd", Width = 200 };
+            TextBox note = new TextBox { Name = "txt_Note", Width = 200, Text = txt_NoteChange.Text };
+            Button ok = new Button { Name = "btn_OK", Text = "确定", DialogResult = DialogResult.OK };
+            FlowLayoutPanel flow = new FlowLayoutPanel { Dock = DockStyle.Fill, FlowDirection = FlowDirection.TopDown, Padding = new Padding(10) };
+            foreach (object item in cmb_Changes.Items)
+            {
+                kind.Items.Add(item);
+            }
+            kind.SelectedIndex = Math.Max(0, kind.FindStringExact(cmb_Changes.Text));
+            flow.Controls.AddRange(new Control[] { new Label { Text = "变动情况（空白为在校）", AutoSize = true }, kind,
+                new Label { Text = "变动时间", AutoSize = true }, date, new Label { Text = "说明", AutoSize = true }, note, ok });
+            using (Form dialog = new Form { Text = "学生异动：" + txt_Name.Text.Trim(), ClientSize = new Size(230, 220), FormBorderStyle = FormBorderStyle.FixedDialog,
+                MaximizeBox = false, MinimizeBox = false, StartPosition = FormStartPosition.CenterParent, AcceptButton = ok })
+            {
+                dialog.Controls.Add(flow);
+                if (dialog.ShowDialog(this) != DialogResult.OK)
+                {
+                    return;
+                }
+                if (!PublicModule.norbevioService.SetStudentChanges(studID, kind.Text, date.Value.Date, note.Text.Trim()))
+                {
+                    MessageBox.Show("保存失败", "提示");
+                    return;
+                }
+            }
+            ReloadList(null);
+        }
+
+        /// <summary>
+        /// 彻底删除：确认后删除学生的全部资料
+        /// </summary>
+        private void tbtn_Delete_Click(object sender, EventArgs e)
+        {
+            if (studID == -1)
+            {
+                return;
+            }
+            if (MessageBox.Show("确定要彻底删除学生“" + txt_Name.Text.Trim() + "”的全部资料吗？删除后不能恢复。", "提示",
+                MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+            {
+                return;
+            }
+            if (PublicModule.norbevioService.DeleteStudent(studID))
+            {
+                ReloadList(null);
+            }
+            else
+            {
+                MessageBox.Show("删除失败", "提示");
+            }
+        }
+
+        /// <summary>
+        /// 取消：放弃修改，重新显示列表中当前的学生
+        /// </summary>
+        private void tbtn_Cancel_Click(object sender, EventArgs e)
+        {
+            Contorls_Refresh();
+        }
+
+        private void tbtn_Save_Click(object sender, EventArgs e)
+        {
+            if (txt_Name.Text.Trim() == "")
+            {
+                MessageBox.Show("学生姓名不能为空", "提示");
+                txt_Name.Focus();
+                return;
+            }
+            Student stud = ReadStudent();
+            if (stud.Classid == "")
+            {
+                MessageBox.Show("请选择班级", "提示");
+                cmb_Classid.Focus();
+                return;
+            }
+            try
+            {
+                bool saved = studID == -1 ? PublicModule.norbevioService.AddStudent(SetSectID, stud.Classid, stud) : PublicModule.norbevioService.SetStudentDetail(stud);
+                if (!saved)
+                {
+                    MessageBox.Show("保存失败", "提示");
+                    return;
+                }
+                ReloadList(stud.Name);
+                MessageBox.Show("保存成功", "提示");
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "提示：保存");
+            }
+        }
+
+        /// <summary>
+        /// 复制当前显示的资料
+        /// </summary>
+        private void tbtn_Copy_Click(object sender, EventArgs e)
+        {
+            copied = ReadStudent();
+        }
+
+        /// <summary>
+        /// 粘贴：复制的资料填入当前学生，他自己的姓名、学号、证件、出生和班级不变（保存后生效）
+        /// </summary>
+        private void tbtn_Paste_Click(object sender, EventArgs e)
+        {
+            if (copied == null)
+            {
+                return;
+            }
+            Student stud = ReadStudent();
+            string[] own = { "Name", "OldName", "G_StudName_PinYing", "NO", "SeatNum", "TimeCard", "Sex", "BirthDay", "ID_Card", "G_ID_Type", "G_ID_Valid", "Classid" };
+            foreach (PropertyInfo field in typeof(Student).GetProperties())
+            {
+                if (Array.IndexOf(own, field.Name) < 0)
+                {
+                    field.SetValue(stud, field.GetValue(copied, null), null);
+                }
+            }
+            stud.IsSubmited = txt_Name.ReadOnly;
+            ShowStudent(stud);
+        }
+        #endregion
+
+        #region 打印
+        private void tbtn_Print_Click(object sender, EventArgs e)
+        {
+            tbtn_Print.ShowDropDown();
+        }
+
+        private void tbtn_Print_StudentDetail_Click(object sender, EventArgs e)
+        {
+            if (studID == -1)
+            {
+                MessageBox.Show("请先选择学生", "提示");
+                return;
+            }
+            f_PrintForm = OpenChild(f_PrintForm, new F_PrintForm(studID));
+        }
+
+        private void tbtn_Print_AllStudentDetail_Click(object sender, EventArgs e)
+        {
+            f_PrintForm_9 = OpenChild(f_PrintForm_9, new F_PrintForm_9(SetSectID, SelectedClass()));
+        }
+
+        /// <summary>
+        /// 毕业证书：当前学生的资料，学校名称地址，发证日期为今天
+        /// </summary>
+        internal DiplomasReport Diploma()
+        {
+            DiplomasReport report = new DiplomasReport();
+            DateTime birthday = date_Birthday.Value;
+            DateTime today = PublicModule.norbevioService.GetServerDateTime();
+            DateTime start;
+            report._No = txt_No.Text.Trim();
+            report._ID_Card = txt_IDCard.Text.Trim();
+            report._Name = txt_Name.Text.Trim();
+            report._Sex = cmb_Sex.Text;
+            report._Prov = cmb_BirthAdd.Text;
+            report._City = txt_BirthAdd_City.Text.Trim();
+            report._Xian = txt_BirthAdd_County.Text.Trim();
+            report._Byear = birthday.Year.ToString();
+            report._Bmoon = birthday.Month.ToString();
+            report._Bday = birthday.Day.ToString();
+            if (DateTime.TryParse(txt_inSchoolTime.Text, out start))
+            {
+                report._Syear = start.Year.ToString();
+                report._Smoon = start.Month.ToString();
+            }
+            report._Eyear = today.Year.ToString();
+            report._Emoon = today.Month.ToString();
+            report._Fyear = today.Year.ToString();
+            report._Fmoon = today.Month.ToString();
+            report._Fday = today.Day.ToString();
+            report._CJ = "合格";
+            report._SchoolName = PublicModule.SchoolName;
+            report._SchAdd = PublicModule.norbevioService.GetSchoolInfo().Tables[0].Rows[0]["SchoolAdd"].ToString();
+            report.GetPrint();
+            return report;
+        }
+
+        private void PrintOutBook_Click(object sender, EventArgs e)
+        {
+            if (studID == -1)
+            {
+                MessageBox.Show("请先选择学生", "提示");
+                return;
+            }
+            Diploma().ShowPreview();
+        }
+        #endregion
+
+        #region 导出
+        private void tbtn_DataExportMenu_Click(object sender, EventArgs e)
+        {
+            tbtn_DataExportMenu.ShowDropDown();
+        }
+
+        private void tbtn_DataExportMenu_Normal_Click(object sender, EventArgs e)
+        {
+            ExportExcel(true, false);
+        }
+
+        private void tbtn_DataExportMenu_NotNormal_Click(object sender, EventArgs e)
+        {
+            ExportExcel(false, false);
+        }
+
+        private void tbtn_DataExportMenu_gbExcel_Click(object sender, EventArgs e)
+        {
+            ExportExcel(true, true);
+        }
+
+        private void ExportExcel(bool normal, bool national)
+        {
+            dialog_ExeelExport.Filter = "Excel 文件|*.xls";
+            dialog_ExeelExport.FileName = cmb_Sect.Text + (SelectedClass() == "NULL" ? "" : tree_Class.SelectedNode.Text) + ".xls";
+            if (dialog_ExeelExport.ShowDialog() == DialogResult.OK)
+            {
+                Export(dialog_ExeelExport.FileName, normal, national);
+            }
+        }
+
+        /// <summary>
+        /// 导出选中班级（全年级）的学生资料：在校的或异动的，学籍资料或全国学籍管理模版；每人取一次，“停止”可中断
+        /// </summary>
+        private void Export(string path, bool normal, bool national)
+        {
+            string classID = SelectedClass();
+            DataSet list;
+            if (classID != "NULL")
+            {
+                list = normal ? PublicModule.norbevioService.GetStudentList_Class(SetSectID, classID) : PublicModule.norbevioService.GetChangesStudentList_Class(SetSectID, classID);
+            }
+            else if (PublicModule.CheckPViewValue(16L))//年级管理
+            {
+                list = normal ? PublicModule.norbevioService.GetStudentList(SetSectID) : PublicModule.norbevioService.GetChangesStudentList_Class(SetSectID, "NULL");
+            }
+            else
+            {
+                list = normal ? PublicModule.norbevioService.GetCrsStudentList_Sect(SetSectID) : PublicModule.norbevioService.GetChangesCrsStudentList_Sect(SetSectID);
+            }
+            DataTable dt = null;
+            Stop = false;
+            btn_stop.Visible = true;
+            foreach (DataRow row in list.Tables[0].Rows)
+            {
+                Application.DoEvents();
+                if (Stop)
+                {
+                    break;
+                }
+                int id = Convert.ToInt32(row["StudID"]);
+                DataTable one = (national ? PublicModule.norbevioService.GetStudentDetail_DataSet_GB(id) : PublicModule.norbevioService.GetStudentDetail_DataSet(id)).Tables[0];
+                if (dt == null)
+                {
+                    dt = one.Clone();
+                }
+                dt.Merge(one);
+            }
+            btn_stop.Visible = false;
+            if (dt == null)
+            {
+                MessageBox.Show("没有可导出的学生", "提示");
+                return;
+            }
+            for (int i = 0; i < dt.Columns.Count && !national; i++)
+            {
+                dt.Columns[i].ColumnName = F_PrintForm.Captions[i];
+            }
+            PublicModule.ExprotExcel(dt, path);
+            MessageBox.Show("已导出" + dt.Rows.Count + "名学生的资料", "提示");
+        }
+        #endregion
+
+        #region 高级功能
+        private void tbtn_HighFunction_ButtonClick(object sender, EventArgs e)
+        {
+            tbtn_HighFunction.ShowDropDown();
+        }
+
+        /// <summary>
+        /// 查看历史资料：年级列表换为已归档的年级（只读）
+        /// </summary>
+        private void tbtn_Menu_History_Click(object sender, EventArgs e)
+        {
+            ButtonEnabled();
+            GetSect();
+        }
+
+        /// <summary>
+        /// 查看变动情况为非正常的学生资料（再点回到在校学生）
+        /// </summary>
+        private void tbtn_Menu_Changes_Click(object sender, EventArgs e)
+        {
+            tbtn_Menu_Changes.Checked = !tbtn_Menu_Changes.Checked;
+            ReloadList(null);
+        }
+
+        private void tbtn_ForClasses_Click(object sender, EventArgs e)
+        {
+            F_ForClasses forClasses = new F_ForClasses(SetSectID);
+            forClasses.UpdateStudInfo += StudInfo_Update;
+            OpenChild(null, forClasses);
+        }
+
+        private void tbtn_IsSubmited_Click(object sender, EventArgs e)
+        {
+            f_IsSubmited = OpenChild(f_IsSubmited, new F_IsSubmited(SetSectID));
+        }
+
+        private void tbtn_DataImport_Click(object sender, EventArgs e)
+        {
+            F_StudInfoImport import = new F_StudInfoImport();
+            import.UpdateStudInfo += StudInfo_Update;
+            f_StudInfoImport = OpenChild(f_StudInfoImport, import);
+        }
+
+        /// <summary>
+        /// 学生统计：本年级各班在校、男女、住校走读和异动人数
+        /// </summary>
+        private void tbtn_StudStat_Click(object sender, EventArgs e)
+        {
+            DataGridView grid = new DataGridView { Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false };
+            grid.DataSource = PublicModule.norbevioService.GetStudSectCount(SetSectID).Tables[0];
+            using (Form dialog = new Form { Text = "学生统计：" + cmb_Sect.Text, ClientSize = new Size(600, 240), StartPosition = FormStartPosition.CenterParent })
+            {
+                dialog.Controls.Add(grid);
+                dialog.ShowDialog(this);
+            }
+        }
+
+        private void tsbtn_allowFamilyEdit_Click(object sender, EventArgs e)
+        {
+            f_allowFamilyEdit_MNG = OpenChild(f_allowFamilyEdit_MNG, new F_AllowFamilyEdit_MNG(SetSectID, SelectedClass()));
+        }
+        #endregion
+
+        private void tbtn_Exit_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+
+        /// <summary>
+        /// 回到本窗口时重新显示相片（照相、导入相片可能已改过）
+        /// </summary>
+        private void F_StudInfo_Activated(object sender, EventArgs e)
+        {
+            ShowPhoto();
+        }
+
+        private void F_StudInfo_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            Stop = true;
+        }
+
+        /// <summary>
+        /// 关闭本窗口打开的、还开着的子窗口
+        /// </summary>
+        private void F_StudInfo_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            foreach (Form child in new Form[] { f_allowFamilyEdit_MNG, f_StudInfoImport, f_StudInfoCamera, f_StudInfoPhotoExport, f_StudInfoPhotoImport, f_PrintForm, f_PrintForm_9, f_IsSubmited })
+            {
+                if (child != null && !child.IsDisposed)
+                {
+                    child.Close();
+                }
             }
         }
     }

@@ -34,6 +34,10 @@ namespace NorbevioServices
                 stud.Columns.Add(f.Name, f.FieldType).DefaultValue = f.FieldType.IsValueType ? Activator.CreateInstance(f.FieldType) : "";
             }
             stud.Columns.Add("InOrOut").DefaultValue = "2";
+            // The student's photo (base64), whether the parents may edit the record, and until when.
+            stud.Columns.Add("Photo").DefaultValue = "";
+            stud.Columns.Add("AllowFamilyEdit", typeof(bool)).DefaultValue = false;
+            Table(ds, "FamilyEditTime", "SchoolID", "BeginDate:date", "EndDate:date");
             Table(ds, "StudGroup", "gid:int", "TeacherID:int", "GroupName");
             Table(ds, "StudGroupMember", "gid:int", "StudID:int");
             Table(ds, "TeacherGroup", "gid:int", "TeacherID:int", "GroupName");

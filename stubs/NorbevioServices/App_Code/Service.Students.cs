@@ -97,6 +97,11 @@ namespace NorbevioServices
                 r["SchoolID"] = school;
                 r["SectID"] = SectID;
                 r["Classid"] = ClassID;
+                // The student number (read-only in the client): the grade's year, the class, the record's number.
+                if ((string)r["NO"] == "")
+                {
+                    r["NO"] = SectName(SectID).TrimEnd('级') + ClassID + ((int)r["ID"]).ToString("000");
+                }
                 Db.T("Student").Rows.Add(r);
                 return true;
             }
