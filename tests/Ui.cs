@@ -10,9 +10,9 @@ namespace Tests
     // Drives the client's forms in tests: handlers called by name, modal windows answered, the login.
     public class Ui
     {
-        // Runs act while a timer answers each modal window it opens: message boxes are closed and
-        // counted, any other dialog is handed to answer (closed when there is none).
-        protected static int Answering(Action act, Action<Form> answer = null)
+        // Runs act while a timer answers each modal window it opens: message boxes are closed (or
+        // answered Yes) and counted, any other dialog is handed to answer (closed when there is none).
+        protected static int Answering(Action act, Action<Form> answer = null, bool yes = false)
         {
             int boxes = 0;
             List<Form> seen = new List<Form>();
@@ -35,7 +35,14 @@ namespace Tests
                     if (f.GetType().Name == "MessageBoxForm")
                     {
                         boxes++;
-                        f.Close();
+                        if (yes)
+                        {
+                            f.DialogResult = DialogResult.Yes;
+                        }
+                        else
+                        {
+                            f.Close();
+                        }
                     }
                     else if (answer != null)
                     {

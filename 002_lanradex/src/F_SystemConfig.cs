@@ -1,7 +1,10 @@
 using System;
 using System.Collections;
 using System.Data;
+using System.Drawing;
+using System.Text;
 using System.Windows.Forms;
+using lanradex.NorbevioWebService;
 
 namespace lanradex
 {
@@ -11,6 +14,11 @@ namespace lanradex
 		/// Shared result table of the loaders (GetClass, SearchCrsTeacher, GetSchoolDept, GetTeacherList).
 		/// </summary>
 		private DataTable dt;
+
+		/// <summary>
+		/// The teacher shown in the 教师资料 fields; 0 after 增加, when saving adds a teacher.
+		/// </summary>
+		private int editTeacherID;
 
 		public F_SystemConfig()
 		{
@@ -811,6 +819,1274 @@ namespace lanradex
 			CrsTeacher_Search(int.Parse(acb.Value.ToString()),"",0,0,0);
 			this.chk_SelectAll.Checked=false;
 		}
+
+		#region 学校设置
+		private void F_SystemConfig_Load(object sender, System.EventArgs e)
+		{
+			try
+			{
+				DataTable school=PublicModule.norbevioService.GetSchoolInfo().Tables[0];
+				this.txt_SchoolAllNameM.Text=school.Rows[0]["SchoolAllName"].ToString().Trim();
+				this.txt_SchoolName.Text=school.Rows[0]["SchoolName"].ToString().Trim();
+				this.txt_SchoolAdd.Text=school.Rows[0]["SchoolAdd"].ToString().Trim();
+				this.txt_SchoolMaster.Text=school.Rows[0]["SchoolMaster"].ToString().Trim();
+				this.txt_SchoolTel.Text=school.Rows[0]["SchoolTel"].ToString().Trim();
+				this.txt_SchoolEmail.Text=school.Rows[0]["SchoolEmail"].ToString().Trim();
+			}
+			catch(Exception err)
+			{
+				MessageBox.Show(err.Message,"学校设置提示");
+			}
+		}
+
+		private void btn_SaveSchool_Click(object sender, System.EventArgs e)
+		{
+			try
+			{
+				if(this.txt_SchoolAllNameM.Text.Trim()==""||this.txt_SchoolName.Text.Trim()=="")
+				{
+					MessageBox.Show("学校全称和简称不能为空！","提示");
+					return;
+				}
+				if(!PublicModule.norbevioService.SetSchoolInfo(this.txt_SchoolAllNameM.Text.Trim(),this.txt_SchoolName.Text.Trim(),this.txt_SchoolAdd.Text.Trim(),
+					this.txt_SchoolMaster.Text.Trim(),this.txt_SchoolTel.Text.Trim(),this.txt_SchoolEmail.Text.Trim()))
+				{
+					MessageBox.Show("保存失败","提示");
+					return;
+				}
+				PublicModule.SchoolName=this.txt_SchoolName.Text.Trim();
+				new ShowIcoPPTip().ShowIcoPP(0);
+			}
+			catch(Exception err)
+			{
+				MessageBox.Show(err.Message,"学校设置提示");
+			}
+		}
+
+		/// <summary>
+		/// Each tab reads the server when it is entered; the school tab is read on load.
+		/// </summary>
+		private void tabctl_SystemConfig_Selected(object sender, System.Windows.Forms.TabControlEventArgs e)
+		{
+			try
+			{
+				switch(this.tabctl_SystemConfig.SelectedTab.Name)
+				{
+					case "tabPag_SescConfig":
+						this.ShowSect();
+						break;
+					case "tabpag_ClassConfig":
+						this.ShowClassSects();
+						break;
+					case "tabPag_TeacherMng":
+						this.ShowTeacherDepts();
+						break;
+					case "tabPag_DeptMng":
+						this.ShowDeptTree();
+						break;
+					case "tabPag_CourseConfig":
+						this.ShowCourse();
+						break;
+					case "tabPag_CrsTeacher":
+						this.ShowCrsTeacher();
+						break;
+					case "tabPag_GradeExamType":
+						this.GetStudGradeExamType();
+						break;
+					case "tabPag_PviewMng":
+						// Selecting the first department fills its tree.
+						this.ShowSystemPview();
+						if(this.cmb_SchoolDept.Items.Count>0)
+						{
+							this.cmb_SchoolDept.SelectedIndex=0;
+						}
+						if(this.tabpag_SystemPview.SelectedTab==this.pag_PviewPersonal)
+						{
+							this.showPersonalPview();
+						}
+						break;
+				}
+			}
+			catch(Exception err)
+			{
+				MessageBox.Show(err.Message,"系统设置提示");
+			}
+		}
+
+		private void btn_Close_Click(object sender, System.EventArgs e)
+		{
+			this.Close();
+		}
+
+		/// <summary>
+		/// One line from F_InputBox, trimmed; "" when cancelled.
+		/// </summary>
+		private string InputText(string prompt,string title,string initial)
+		{
+			new F_InputBox(prompt,title,initial).ShowDialog();
+			return F_InputBox.ReText.Trim();
+		}
+
+		/// <summary>
+		/// Asks for a teacher's name: the teacher's id, 0 when cancelled or nobody has that name.
+		/// </summary>
+		private int InputTeacher(string title)
+		{
+			string name=this.InputText("请输入教师姓名:",title,"");
+			if(name=="")
+			{
+				return 0;
+			}
+			int id=PublicModule.norbevioService.GetTeacherDetail_SearchKeys("姓名",name).id;
+			if(id==0)
+			{
+				MessageBox.Show("没有找到教师 ["+name+"]","提示");
+			}
+			return id;
+		}
+
+		/// <summary>
+		/// A right click makes the row under the mouse current, so the context menu acts on it.
+		/// </summary>
+		private void SelectOnRightClick(DataGridView grid,DataGridViewCellMouseEventArgs e)
+		{
+			if(e.Button==MouseButtons.Right&&e.RowIndex>=0&&e.ColumnIndex>=0&&grid.Columns[e.ColumnIndex].Visible)
+			{
+				grid.CurrentCell=grid.Rows[e.RowIndex].Cells[e.ColumnIndex];
+			}
+		}
+		#endregion
+
+		#region 年级设置
+		/// <summary>
+		/// Left: the grades of the school's register not in use; right: those in use.
+		/// </summary>
+		private void ShowSect()
+		{
+			DataTable sects=PublicModule.norbevioService.GetSectPublic().Tables[0];
+			this.list_SectSourceM.Items.Clear();
+			foreach(DataRow r in sects.Rows)
+			{
+				this.list_SectSourceM.Items.Add(new ComboBoxItem(r["SectID"].ToString(),r["SectName"].ToString().Trim()));
+			}
+			if(this.grid_SectCurrentM.Columns.Count==0)
+			{
+				// The designer gave this grid no columns.
+				this.grid_SectCurrentM.Columns.Add("SectID","SectID");
+				this.grid_SectCurrentM.Columns.Add("SectName","年级");
+				this.grid_SectCurrentM.Columns.Add("Cu_SectName","别名");
+				this.grid_SectCurrentM.Columns.Add("SUserName","年级长");
+				this.grid_SectCurrentM.Columns["SectID"].Visible=false;
+			}
+			this.grid_SectCurrentM.Rows.Clear();
+			foreach(DataRow r in PublicModule.norbevioService.GetSectManager().Tables[0].Rows)
+			{
+				this.grid_SectCurrentM.Rows.Add(r["SectID"].ToString(),r["SectName"].ToString().Trim(),r["Cu_SectName"].ToString().Trim(),r["SUserName"].ToString().Trim());
+			}
+		}
+
+		private bool NoCurrentSect()
+		{
+			if(this.grid_SectCurrentM.CurrentRow==null)
+			{
+				MessageBox.Show("请在右边选择年级","提示");
+				return true;
+			}
+			return false;
+		}
+
+		private int CurrentSectID()
+		{
+			return Convert.ToInt32(this.grid_SectCurrentM.CurrentRow.Cells["SectID"].Value);
+		}
+
+		private void btn_AddOneSect_Click(object sender, System.EventArgs e)
+		{
+			try
+			{
+				if(this.list_SectSourceM.SelectedItem==null)
+				{
+					MessageBox.Show("请在左边选择要使用的年级","提示");
+					return;
+				}
+				ComboBoxItem acb=(ComboBoxItem)this.list_SectSourceM.SelectedItem;
+				if(!PublicModule.norbevioService.AddSect(Int32.Parse(acb.Value.ToString())))
+				{
+					MessageBox.Show("添加失败","提示");
+				}
+				this.ShowSect();
+			}
+			catch(Exception err)
+			{
+				MessageBox.Show(err.Message,"年级设置提示");
+			}
+		}
+
+		private void btn_RemoveOneSect_Click(object sender, System.EventArgs e)
+		{
+			try
+			{
+				if(this.NoCurrentSect())
+				{
+					return;
+				}
+				string name=this.grid_SectCurrentM.CurrentRow.Cells["SectName"].Value.ToString().Trim();
+				if(MessageBox.Show("是否删除年级 ["+name+"]？","提示",MessageBoxButtons.YesNo,MessageBoxIcon.Question)!=DialogResult.Yes)
+				{
+					return;
+				}
+				if(!PublicModule.norbevioService.DeleteSect(this.CurrentSectID()))
+				{
+					MessageBox.Show("删除失败","提示");
+				}
+				this.ShowSect();
+			}
+			catch(Exception err)
+			{
+				MessageBox.Show(err.Message,"年级设置提示");
+			}
+		}
+
+		private void cMenu_List_CurrentSect_Delete_Click(object sender, System.EventArgs e)
+		{
+			this.btn_RemoveOneSect_Click(sender,e);
+		}
+
+		private void grid_SectCurrentM_CellMouseDown(object sender, System.Windows.Forms.DataGridViewCellMouseEventArgs e)
+		{
+			this.SelectOnRightClick(this.grid_SectCurrentM,e);
+		}
+
+		private void cMenu_List_CurrentSect_Refresh_Click(object sender, System.EventArgs e)
+		{
+			try
+			{
+				this.ShowSect();
+			}
+			catch(Exception err)
+			{
+				MessageBox.Show(err.Message,"年级设置提示");
+			}
+		}
+
+		private void cMenu_List_CurrentSect_SetSectMng_Click(object sender, System.EventArgs e)
+		{
+			try
+			{
+				if(this.NoCurrentSect())
+				{
+					return;
+				}
+				int teacherID=this.InputTeacher("设置年级长");
+				if(teacherID>0&&PublicModule.norbevioService.SetSectManager(this.CurrentSectID(),teacherID))
+				{
+					this.ShowSect();
+				}
+			}
+			catch(Exception err)
+			{
+				MessageBox.Show(err.Message,"年级设置提示");
+			}
+		}
+
+		private void cMenu_List_CurrentSect_SetCuName_Click(object sender, System.EventArgs e)
+		{
+			try
+			{
+				if(this.NoCurrentSect())
+				{
+					return;
+				}
+				string name=this.InputText("请输入年级别名:","设置年级别名",this.grid_SectCurrentM.CurrentRow.Cells["Cu_SectName"].Value.ToString().Trim());
+				if(name!=""&&PublicModule.norbevioService.SetSectCuName(this.CurrentSectID(),name))
+				{
+					this.ShowSect();
+				}
+			}
+			catch(Exception err)
+			{
+				MessageBox.Show(err.Message,"年级设置提示");
+			}
+		}
+		#endregion
+
+		#region 班级设置
+		private void ShowClassSects()
+		{
+			DataTable sects=PublicModule.norbevioService.GetSect().Tables[0];
+			this.cmb_SectSourceM.Items.Clear();
+			this.grid_ClassSourceM.Rows.Clear();
+			foreach(DataRow r in sects.Rows)
+			{
+				this.cmb_SectSourceM.Items.Add(new ComboBoxItem(r["SectID"].ToString(),r["SectName"].ToString().Trim()));
+			}
+			if(this.cmb_SectSourceM.Items.Count>0)
+			{
+				this.cmb_SectSourceM.SelectedIndex=0;
+			}
+		}
+
+		private int ClassSectID()
+		{
+			return Int32.Parse(((ComboBoxItem)this.cmb_SectSourceM.SelectedItem).Value.ToString());
+		}
+
+		/// <summary>
+		/// Every class of the grade's register, ticked when in use; the row's Tag keeps whether it
+		/// was, so saving adds and deletes only what changed.
+		/// </summary>
+		private void ShowClass()
+		{
+			int sectID=this.ClassSectID();
+			DataTable current=PublicModule.norbevioService.GetClassManager(sectID).Tables[0];
+			DataTable all=PublicModule.norbevioService.GetClassPublic(sectID).Tables[0];
+			this.grid_ClassSourceM.Rows.Clear();
+			foreach(DataRow r in all.Rows)
+			{
+				DataGridViewRow row=this.grid_ClassSourceM.Rows[this.grid_ClassSourceM.Rows.Add()];
+				row.Cells["ClassID"].Value=r["ClassID"].ToString();
+				row.Cells["ClassName"].Value=r["ClassName"].ToString().Trim();
+				row.Tag=false;
+				foreach(DataRow c in current.Rows)
+				{
+					if(c["ClassID"].ToString()==r["ClassID"].ToString())
+					{
+						row.Tag=true;
+						row.Cells["UseName"].Value=c["Cu_ClassName"].ToString().Trim();
+						row.Cells["ManagerName"].Value=c["SUserName"].ToString().Trim();
+					}
+				}
+				row.Cells["ChkBox"].Value=row.Tag;
+			}
+		}
+
+		private void cmb_SectSourceM_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			try
+			{
+				this.ShowClass();
+			}
+			catch(Exception err)
+			{
+				MessageBox.Show(err.Message,"班级设置提示");
+			}
+		}
+
+		private void btn_SaveClass_Click(object sender, System.EventArgs e)
+		{
+			try
+			{
+				this.grid_ClassSourceM.EndEdit();
+				int sectID=this.ClassSectID();
+				string failed="";
+				foreach(DataGridViewRow row in this.grid_ClassSourceM.Rows)
+				{
+					bool tick=row.Cells["ChkBox"].FormattedValue.ToString()=="True";
+					if(tick==(bool)row.Tag)
+					{
+						continue;
+					}
+					string classID=row.Cells["ClassID"].Value.ToString();
+					if(!(tick?PublicModule.norbevioService.AddClass(sectID,classID):PublicModule.norbevioService.DeleteClass(sectID,classID)))
+					{
+						failed+=row.Cells["ClassName"].Value+" ";
+					}
+				}
+				this.ShowClass();
+				if(failed!="")
+				{
+					MessageBox.Show(failed+"保存失败","提示");
+					return;
+				}
+				new ShowIcoPPTip().ShowIcoPP(0);
+			}
+			catch(Exception err)
+			{
+				MessageBox.Show(err.Message,"班级设置提示");
+			}
+		}
+
+		private void grid_ClassSourceM_CellMouseDown(object sender, System.Windows.Forms.DataGridViewCellMouseEventArgs e)
+		{
+			this.SelectOnRightClick(this.grid_ClassSourceM,e);
+		}
+
+		private void cMenu_List_CurrentClass_Refresh_Click(object sender, System.EventArgs e)
+		{
+			this.cmb_SectSourceM_SelectedIndexChanged(sender,e);
+		}
+
+		private void cMenu_List_CurrentClass_SetClassMng_Click(object sender, System.EventArgs e)
+		{
+			try
+			{
+				if(this.grid_ClassSourceM.CurrentRow==null)
+				{
+					return;
+				}
+				int teacherID=this.InputTeacher("设置班主任");
+				if(teacherID==0)
+				{
+					return;
+				}
+				if(!PublicModule.norbevioService.SetClassManager(this.ClassSectID(),this.grid_ClassSourceM.CurrentRow.Cells["ClassID"].Value.ToString(),teacherID))
+				{
+					MessageBox.Show("设置失败，请先勾选并保存该班级","提示");
+				}
+				this.ShowClass();
+			}
+			catch(Exception err)
+			{
+				MessageBox.Show(err.Message,"班级设置提示");
+			}
+		}
+
+		private void cMenu_List_CurrentClass_SetCuName_Click(object sender, System.EventArgs e)
+		{
+			try
+			{
+				if(this.grid_ClassSourceM.CurrentRow==null)
+				{
+					return;
+				}
+				DataGridViewRow row=this.grid_ClassSourceM.CurrentRow;
+				string name=this.InputText("请输入班级别名:","设置班级的别名",Convert.ToString(row.Cells["UseName"].Value));
+				if(name=="")
+				{
+					return;
+				}
+				if(!PublicModule.norbevioService.SetClassCuName(this.ClassSectID(),row.Cells["ClassID"].Value.ToString(),name))
+				{
+					MessageBox.Show("设置失败，请先勾选并保存该班级","提示");
+				}
+				this.ShowClass();
+			}
+			catch(Exception err)
+			{
+				MessageBox.Show(err.Message,"班级设置提示");
+			}
+		}
+		#endregion
+
+		#region 教师资料
+		private void ShowTeacherDepts()
+		{
+			DataTable depts=PublicModule.norbevioService.GetSchoolDept().Tables[0];
+			this.cmb_SchoolDept_Tea.Items.Clear();
+			this.cmb_SchoolDept_Tea.Items.Add(new ComboBoxItem("0","全部"));
+			foreach(DataRow r in depts.Rows)
+			{
+				this.cmb_SchoolDept_Tea.Items.Add(new ComboBoxItem(r["SDeptID"].ToString(),r["SDeptName"].ToString().Trim()));
+			}
+			this.cmb_SchoolDept_Tea.SelectedIndex=0;
+		}
+
+		/// <summary>
+		/// The teachers of the department chosen above (全部: the school's), the first one shown.
+		/// </summary>
+		private void ShowTeacherList()
+		{
+			int deptID=Int32.Parse(((ComboBoxItem)this.cmb_SchoolDept_Tea.SelectedItem).Value.ToString());
+			DataTable teachers=(deptID==0?PublicModule.norbevioService.GetTeacherList():PublicModule.norbevioService.GetTeacherListByDept(deptID)).Tables[0];
+			this.grid_TeacherList.Rows.Clear();
+			this.chk_TeaAllCheck.Checked=false;
+			foreach(DataRow r in teachers.Rows)
+			{
+				DataGridViewRow row=this.grid_TeacherList.Rows[this.grid_TeacherList.Rows.Add()];
+				string name=r["SUserName"].ToString().Trim();
+				row.Cells["SUserName"].Value=name;
+				row.Cells["SelectKeys"].Value=PublicModule.GetChsSpell(name.ToUpper())+name.ToUpper();
+				row.Cells["TeacherID"].Value=r["TeacherID"].ToString();
+			}
+			this.btn_DelTeacherM.Enabled=false;
+			if(this.grid_TeacherList.Rows.Count>0)
+			{
+				this.ShowTeacher(0);
+			}
+		}
+
+		private void cmb_SchoolDept_Tea_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			try
+			{
+				this.ShowTeacherList();
+			}
+			catch(Exception err)
+			{
+				MessageBox.Show(err.Message,"教师资料提示");
+			}
+		}
+
+		private void ShowTeacher(int rowIndex)
+		{
+			// Rows fire RowEnter while they are added, before their id is set.
+			object id=this.grid_TeacherList.Rows[rowIndex].Cells["TeacherID"].Value;
+			if(id==null)
+			{
+				return;
+			}
+			Teacher t=PublicModule.norbevioService.GetTeacherDetail(Int32.Parse(id.ToString()));
+			this.editTeacherID=t.id;
+			this.txt_TeacherNameM.Text=t.name.Trim();
+			this.txt_TeacherLoginNameM.Text=t.loginName.Trim();
+			this.cmb_TeacherSexM.SelectedIndex=this.cmb_TeacherSexM.Items.IndexOf(t.sex.Trim());
+			this.msktxt_TeacherTelM.Text=t.tel.Trim();
+			this.msktxt_TeacherMobileM.Text=t.mobile.Trim();
+			this.msktxt_TeacherSpidM.Text=t.spid.Trim();
+			this.cmb_TeacherStatesM.SelectedIndex=t.states;
+			this.txt_DeptName.Text="";
+			foreach(ComboBoxItem dept in this.cmb_SchoolDept_Tea.Items)
+			{
+				if(dept.Value.ToString()==t.deptID.ToString())
+				{
+					this.txt_DeptName.Text=dept.Text;
+				}
+			}
+			this.ShowSpidLinks();
+		}
+
+		/// <summary>
+		/// A teacher without a service number may be given one, one with a number may lose it.
+		/// </summary>
+		private void ShowSpidLinks()
+		{
+			this.link_TeacherSpid.Visible=this.msktxt_TeacherSpidM.Text.Trim()=="";
+			this.link_deleteSpid.Visible=!this.link_TeacherSpid.Visible;
+		}
+
+		private void grid_TeacherList_RowEnter(object sender, System.Windows.Forms.DataGridViewCellEventArgs e)
+		{
+			try
+			{
+				this.ShowTeacher(e.RowIndex);
+			}
+			catch(Exception err)
+			{
+				MessageBox.Show(err.Message,"教师资料提示");
+			}
+		}
+
+		/// <summary>
+		/// After 增加 a click on the current row (which fires no RowEnter) shows that teacher again.
+		/// </summary>
+		private void grid_TeacherList_CellClick(object sender, System.Windows.Forms.DataGridViewCellEventArgs e)
+		{
+			if(e.RowIndex>=0&&this.editTeacherID==0)
+			{
+				this.grid_TeacherList_RowEnter(sender,e);
+			}
+		}
+
+		private ArrayList CheckedTeachers()
+		{
+			ArrayList ids=new ArrayList();
+			foreach(DataGridViewRow row in this.grid_TeacherList.Rows)
+			{
+				if(row.Cells["TeachkBox"].FormattedValue.ToString()=="True")
+				{
+					ids.Add(Int32.Parse(row.Cells["TeacherID"].Value.ToString()));
+				}
+			}
+			return ids;
+		}
+
+		/// <summary>
+		/// 删除 is enabled while some teacher is ticked.
+		/// </summary>
+		private void grid_TeacherList_CellContentClick(object sender, System.Windows.Forms.DataGridViewCellEventArgs e)
+		{
+			if(e.RowIndex>=0&&this.grid_TeacherList.Columns[e.ColumnIndex].Name=="TeachkBox")
+			{
+				this.grid_TeacherList.CommitEdit(DataGridViewDataErrorContexts.Commit);
+				this.btn_DelTeacherM.Enabled=this.CheckedTeachers().Count>0;
+			}
+		}
+
+		private void chk_TeaAllCheck_CheckedChanged(object sender, System.EventArgs e)
+		{
+			foreach(DataGridViewRow row in this.grid_TeacherList.Rows)
+			{
+				row.Cells["TeachkBox"].Value=this.chk_TeaAllCheck.Checked;
+			}
+			this.btn_DelTeacherM.Enabled=this.chk_TeaAllCheck.Checked&&this.grid_TeacherList.Rows.Count>0;
+		}
+
+		private void txt_FindName_TextChanged(object sender, System.EventArgs e)
+		{
+			try
+			{
+				if(this.grid_TeacherList.Rows.Count>0)
+				{
+					int index=PublicModule.DataGridSearch(this.grid_TeacherList,"SelectKeys",this.txt_FindName.Text.Trim().ToUpper());
+					this.grid_TeacherList.CurrentCell=this.grid_TeacherList.Rows[index].Cells["SUserName"];
+				}
+			}
+			catch(Exception err)
+			{
+				MessageBox.Show(err.Message,"教师资料提示");
+			}
+		}
+
+		private void btn_FindTeacher_Click(object sender, System.EventArgs e)
+		{
+			this.txt_FindName_TextChanged(sender,e);
+		}
+
+		private void btn_AddTeacherM_Click(object sender, System.EventArgs e)
+		{
+			this.editTeacherID=0;
+			this.txt_TeacherNameM.Text="";
+			this.txt_TeacherLoginNameM.Text="";
+			this.cmb_TeacherSexM.SelectedIndex=0;
+			this.msktxt_TeacherTelM.Text="";
+			this.msktxt_TeacherMobileM.Text="";
+			this.msktxt_TeacherSpidM.Text="";
+			this.cmb_TeacherStatesM.SelectedIndex=0;
+			this.txt_DeptName.Text="教职工";
+			this.ShowSpidLinks();
+			this.txt_TeacherNameM.Focus();
+		}
+
+		/// <summary>
+		/// Adds the teacher after 增加, else saves the one shown; then gives or takes back the
+		/// service number if it changed.
+		/// </summary>
+		private void btn_SaveTeacherM_Click(object sender, System.EventArgs e)
+		{
+			try
+			{
+				string mobile=this.msktxt_TeacherMobileM.Text.Trim();
+				if(this.txt_TeacherNameM.Text.Trim()==""||this.txt_TeacherLoginNameM.Text.Trim()=="")
+				{
+					MessageBox.Show("教师姓名和登录名不能为空！","提示");
+					return;
+				}
+				if(mobile!=""&&!PublicModule.CheckMobileNO(mobile))
+				{
+					MessageBox.Show("手机号码不正确，请输入11位手机号码！","提示");
+					return;
+				}
+				Teacher t=this.editTeacherID==0?new Teacher():PublicModule.norbevioService.GetTeacherDetail(this.editTeacherID);
+				string oldSpid=this.editTeacherID==0?"":t.spid.Trim();
+				t.name=this.txt_TeacherNameM.Text.Trim();
+				t.loginName=this.txt_TeacherLoginNameM.Text.Trim();
+				t.sex=this.cmb_TeacherSexM.Text;
+				t.tel=this.msktxt_TeacherTelM.Text.Trim();
+				t.mobile=mobile;
+				t.states=Math.Max(this.cmb_TeacherStatesM.SelectedIndex,0);
+				if(this.editTeacherID==0)
+				{
+					this.editTeacherID=PublicModule.norbevioService.AddTeacherDetail(t);
+					if(this.editTeacherID==0)
+					{
+						MessageBox.Show("添加失败，登录名 ["+t.loginName+"] 已被使用","提示");
+						return;
+					}
+				}
+				else if(!PublicModule.norbevioService.SetTeacherDetail(t))
+				{
+					MessageBox.Show("保存失败","提示");
+					return;
+				}
+				string spid=this.msktxt_TeacherSpidM.Text.Trim();
+				if(spid!=oldSpid&&!(spid==""?PublicModule.norbevioService.SetCollBackTeacherSpid(this.editTeacherID):PublicModule.norbevioService.SetAllocationTeacherSpid(this.editTeacherID,spid)))
+				{
+					MessageBox.Show("特服号 ["+spid+"] 已被使用","提示");
+				}
+				int id=this.editTeacherID;
+				this.ShowTeacherList();
+				foreach(DataGridViewRow row in this.grid_TeacherList.Rows)
+				{
+					if(row.Cells["TeacherID"].Value.ToString()==id.ToString())
+					{
+						this.grid_TeacherList.CurrentCell=row.Cells["SUserName"];
+					}
+				}
+				new ShowIcoPPTip().ShowIcoPP(0);
+			}
+			catch(Exception err)
+			{
+				MessageBox.Show(err.Message,"教师资料提示");
+			}
+		}
+
+		private void btn_DelTeacherM_Click(object sender, System.EventArgs e)
+		{
+			try
+			{
+				ArrayList ids=this.CheckedTeachers();
+				if(ids.Count==0||MessageBox.Show("是否删除勾选的 "+ids.Count+" 位教师？","提示",MessageBoxButtons.YesNo,MessageBoxIcon.Question)!=DialogResult.Yes)
+				{
+					return;
+				}
+				int failed=0;
+				this.pgb_DelTea.Value=0;
+				this.pgb_DelTea.Maximum=ids.Count;
+				this.panel_delTea.Visible=true;
+				foreach(int id in ids)
+				{
+					// Lets the progress bar repaint between the calls.
+					Application.DoEvents();
+					if(!PublicModule.norbevioService.DeleteTeacher(id))
+					{
+						failed++;
+					}
+					this.pgb_DelTea.Value++;
+				}
+				this.panel_delTea.Visible=false;
+				this.ShowTeacherList();
+				if(failed>0)
+				{
+					MessageBox.Show(failed+" 位教师删除失败（不能删除自己）","提示");
+				}
+			}
+			catch(Exception err)
+			{
+				MessageBox.Show(err.Message,"教师资料提示");
+			}
+		}
+
+		private void btn_ChangePwd_Click(object sender, System.EventArgs e)
+		{
+			try
+			{
+				if(this.editTeacherID==0)
+				{
+					MessageBox.Show("请先选择教师","提示");
+					return;
+				}
+				// Another teacher's password is set without the old one, so not through F_ChangePwd.
+				string pwd=this.InputText("请输入 ["+this.txt_TeacherNameM.Text.Trim()+"] 的新密码:","修改密码","");
+				if(pwd=="")
+				{
+					return;
+				}
+				Teacher t=PublicModule.norbevioService.GetTeacherDetail(this.editTeacherID);
+				t.password=pwd;
+				if(!PublicModule.norbevioService.SetTeacherDetail(t))
+				{
+					MessageBox.Show("密码修改失败","提示");
+					return;
+				}
+				if(t.id==PublicModule.Sir.id)
+				{
+					// F_Main's session check sends Sir.password.
+					PublicModule.Sir.password=pwd;
+				}
+				MessageBox.Show("密码修改成功！","提示");
+			}
+			catch(Exception err)
+			{
+				MessageBox.Show(err.Message,"教师资料提示");
+			}
+		}
+
+		private void msktxt_TeacherMobileM_TextChanged(object sender, System.EventArgs e)
+		{
+			this.tt_MobileClue.Hide(this.msktxt_TeacherMobileM);
+		}
+
+		/// <summary>
+		/// Once 11 digits are typed, the clue names the carrier or says the number is wrong.
+		/// </summary>
+		private void msktxt_TeacherMobileM_KeyUp(object sender, System.Windows.Forms.KeyEventArgs e)
+		{
+			string mobile=this.msktxt_TeacherMobileM.Text.Trim();
+			if(mobile.Length==11)
+			{
+				string[] carriers={"","中国移动","中国联通","","中国电信"};
+				int type=PublicModule.CheckMobileNO(mobile)?PublicModule.getMob(mobile).Mob_Type:0;
+				this.tt_MobileClue.Show(type>0?carriers[type]+"号码":"手机号码不正确",this.msktxt_TeacherMobileM,0,-22,3000);
+			}
+		}
+
+		private void msktxt_TeacherMobileM_Leave(object sender, System.EventArgs e)
+		{
+			string mobile=this.msktxt_TeacherMobileM.Text.Trim();
+			if(mobile!=""&&!PublicModule.CheckMobileNO(mobile))
+			{
+				this.tt_MobileClue.Show("手机号码不正确，请输入11位手机号码",this.msktxt_TeacherMobileM,0,-22,3000);
+			}
+		}
+
+		private void link_TeacherSpid_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
+		{
+			try
+			{
+				this.msktxt_TeacherSpidM.Text=PublicModule.norbevioService.GetEmptySpid();
+				this.ShowSpidLinks();
+			}
+			catch(Exception err)
+			{
+				MessageBox.Show(err.Message,"教师资料提示");
+			}
+		}
+
+		private void link_deleteSpid_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
+		{
+			this.msktxt_TeacherSpidM.Text="";
+			this.ShowSpidLinks();
+		}
+
+		/// <summary>
+		/// The school's teachers as tab-separated lines with a header, the layout 导入教师 reads.
+		/// </summary>
+		private void btn_ExportTeacherM_Click(object sender, System.EventArgs e)
+		{
+			try
+			{
+				DataTable teachers=PublicModule.norbevioService.GetTeacherAllList().Tables[0];
+				StringBuilder text=new StringBuilder();
+				foreach(DataColumn c in teachers.Columns)
+				{
+					text.Append(c.ColumnName+(c.Ordinal<teachers.Columns.Count-1?"\t":"\r\n"));
+				}
+				foreach(DataRow r in teachers.Rows)
+				{
+					text.Append(string.Join("\t",Array.ConvertAll(r.ItemArray,Convert.ToString))+"\r\n");
+				}
+				Clipboard.SetText(text.ToString());
+				MessageBox.Show("已复制 "+teachers.Rows.Count+" 位教师的资料，可粘贴到Excel中。","提示");
+			}
+			catch(Exception err)
+			{
+				MessageBox.Show(err.Message,"教师资料提示");
+			}
+		}
+
+		/// <summary>
+		/// Adds a teacher for each clipboard line: 姓名, 登录名, 性别, 电话, 手机 separated by tabs
+		/// (a spreadsheet copy, or 复制教师's lines, whose header is skipped).
+		/// </summary>
+		private void btn_BatchAddTeacherM_Click(object sender, System.EventArgs e)
+		{
+			try
+			{
+				int added=0;
+				string failed="";
+				foreach(string line in Clipboard.GetText().Split(new string[]{"\r\n","\n"},StringSplitOptions.RemoveEmptyEntries))
+				{
+					string[] cells=(line+"\t\t\t\t").Split('\t');
+					if(cells[0].Trim()==""||cells[0].Trim()=="姓名")
+					{
+						continue;
+					}
+					Teacher t=new Teacher();
+					t.name=cells[0].Trim();
+					t.loginName=cells[1].Trim();
+					t.sex=cells[2].Trim();
+					t.tel=cells[3].Trim();
+					t.mobile=cells[4].Trim();
+					if((t.mobile!=""&&!PublicModule.CheckMobileNO(t.mobile))||PublicModule.norbevioService.AddTeacherDetail(t)==0)
+					{
+						failed+=t.name+" ";
+						continue;
+					}
+					added++;
+				}
+				this.ShowTeacherList();
+				MessageBox.Show("成功导入 "+added+" 位教师。"+(failed==""?"":"\r\n未导入（登录名为空或已被使用、手机号码不正确）："+failed),"提示");
+			}
+			catch(Exception err)
+			{
+				MessageBox.Show(err.Message,"教师资料提示");
+			}
+		}
+		#endregion
+
+		#region 部门设置
+		/// <summary>
+		/// The departments with their teachers below; a teacher node's Name is the TeacherID and
+		/// its Tag the search key (pinyin initials and name, upper case).
+		/// </summary>
+		private void ShowDeptTree()
+		{
+			DataTable depts=PublicModule.norbevioService.GetSchoolDept().Tables[0];
+			this.tree_SchoolDept.Nodes.Clear();
+			foreach(DataRow d in depts.Rows)
+			{
+				TreeNode dept=this.tree_SchoolDept.Nodes.Add(d["SDeptID"].ToString(),d["SDeptName"].ToString().Trim());
+				foreach(DataRow r in PublicModule.norbevioService.GetTeacherListByDept(Convert.ToInt32(d["SDeptID"])).Tables[0].Rows)
+				{
+					string name=r["SUserName"].ToString().Trim();
+					dept.Nodes.Add(r["TeacherID"].ToString(),name).Tag=PublicModule.GetChsSpell(name.ToUpper())+name.ToUpper();
+				}
+			}
+			this.tree_SchoolDept.ExpandAll();
+		}
+
+		/// <summary>
+		/// The selected department, or the department of the selected teacher.
+		/// </summary>
+		private TreeNode SelectedDept()
+		{
+			TreeNode node=this.tree_SchoolDept.SelectedNode;
+			if(node==null)
+			{
+				MessageBox.Show("请选择部门","提示");
+				return null;
+			}
+			return node.Level==0?node:node.Parent;
+		}
+
+		private void tree_SchoolDept_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			TreeNode node=this.tree_SchoolDept.GetNodeAt(e.X,e.Y);
+			if(node!=null)
+			{
+				this.tree_SchoolDept.SelectedNode=node;
+			}
+		}
+
+		// Only teachers are dragged, from one department to another.
+		private void tree_SchoolDept_ItemDrag(object sender, System.Windows.Forms.ItemDragEventArgs e)
+		{
+			if(((TreeNode)e.Item).Level==1)
+			{
+				this.tree_SchoolDept.DoDragDrop(e.Item,DragDropEffects.Move);
+			}
+		}
+
+		private void tree_SchoolDept_DragEnter(object sender, System.Windows.Forms.DragEventArgs e)
+		{
+			e.Effect=e.Data.GetDataPresent(typeof(TreeNode))?DragDropEffects.Move:DragDropEffects.None;
+		}
+
+		// The node under the mouse is selected, so the user sees where the teacher will go.
+		private void tree_SchoolDept_DragOver(object sender, System.Windows.Forms.DragEventArgs e)
+		{
+			this.tree_SchoolDept_DragEnter(sender,e);
+			TreeNode node=this.tree_SchoolDept.GetNodeAt(this.tree_SchoolDept.PointToClient(new Point(e.X,e.Y)));
+			if(node!=null)
+			{
+				this.tree_SchoolDept.SelectedNode=node;
+			}
+		}
+
+		private void tree_SchoolDept_DragDrop(object sender, System.Windows.Forms.DragEventArgs e)
+		{
+			try
+			{
+				TreeNode teacher=(TreeNode)e.Data.GetData(typeof(TreeNode));
+				TreeNode target=this.tree_SchoolDept.GetNodeAt(this.tree_SchoolDept.PointToClient(new Point(e.X,e.Y)));
+				if(target==null)
+				{
+					return;
+				}
+				// Dropped on a teacher, the teacher joins that teacher's department.
+				TreeNode dept=target.Level==0?target:target.Parent;
+				if(dept==teacher.Parent)
+				{
+					return;
+				}
+				if(!PublicModule.norbevioService.SetTeacherDept(Int32.Parse(teacher.Name),Int32.Parse(dept.Name)))
+				{
+					MessageBox.Show("转部门失败","提示");
+					return;
+				}
+				teacher.Remove();
+				dept.Nodes.Add(teacher);
+				dept.Expand();
+				this.tree_SchoolDept.SelectedNode=teacher;
+			}
+			catch(Exception err)
+			{
+				MessageBox.Show(err.Message,"部门设置提示");
+			}
+		}
+
+		private void cMenu_list_SchoolDeptName_Click(object sender, System.EventArgs e)
+		{
+			try
+			{
+				TreeNode dept=this.SelectedDept();
+				if(dept==null)
+				{
+					return;
+				}
+				string name=this.InputText("请输入部门名称:","修改部门名称",dept.Text);
+				if(name=="")
+				{
+					return;
+				}
+				if(!PublicModule.norbevioService.SetSchoolDept(Int32.Parse(dept.Name),name))
+				{
+					MessageBox.Show("修改失败（教职工部门不能修改）","提示");
+					return;
+				}
+				dept.Text=name;
+			}
+			catch(Exception err)
+			{
+				MessageBox.Show(err.Message,"部门设置提示");
+			}
+		}
+
+		private void btn_AddGroup_Click(object sender, System.EventArgs e)
+		{
+			try
+			{
+				string name=this.InputText("请输入部门名称:","增加部门","");
+				if(name=="")
+				{
+					return;
+				}
+				if(!PublicModule.norbevioService.AddSchoolDept(name))
+				{
+					MessageBox.Show("添加失败，部门 ["+name+"] 已存在","提示");
+					return;
+				}
+				this.ShowDeptTree();
+			}
+			catch(Exception err)
+			{
+				MessageBox.Show(err.Message,"部门设置提示");
+			}
+		}
+
+		private void btn_DelGroup_Click(object sender, System.EventArgs e)
+		{
+			try
+			{
+				TreeNode dept=this.SelectedDept();
+				if(dept==null||MessageBox.Show("是否删除部门 ["+dept.Text+"]？该部门的教师将转到教职工部门。","提示",MessageBoxButtons.YesNo,MessageBoxIcon.Question)!=DialogResult.Yes)
+				{
+					return;
+				}
+				if(!PublicModule.norbevioService.DelSchoolDept(Int32.Parse(dept.Name)))
+				{
+					MessageBox.Show("删除失败（教职工部门不能删除）","提示");
+					return;
+				}
+				this.ShowDeptTree();
+			}
+			catch(Exception err)
+			{
+				MessageBox.Show(err.Message,"部门设置提示");
+			}
+		}
+
+		private void txt_DeptSearch_TextChanged(object sender, System.EventArgs e)
+		{
+			string key=this.txt_DeptSearch.Text.Trim().ToUpper();
+			if(key=="")
+			{
+				return;
+			}
+			foreach(TreeNode dept in this.tree_SchoolDept.Nodes)
+			{
+				foreach(TreeNode teacher in dept.Nodes)
+				{
+					if(teacher.Tag.ToString().Contains(key))
+					{
+						this.tree_SchoolDept.SelectedNode=teacher;
+						teacher.EnsureVisible();
+						return;
+					}
+				}
+			}
+		}
+
+		private void bnt_DeptSearch_Click(object sender, System.EventArgs e)
+		{
+			this.txt_DeptSearch_TextChanged(sender,e);
+			this.tree_SchoolDept.Focus();
+		}
+		#endregion
+
+		#region 科目设置
+		private void ShowCourse()
+		{
+			DataTable courses=PublicModule.norbevioService.GetCourseManager().Tables[0];
+			this.grid_CourseList.Rows.Clear();
+			foreach(DataRow r in courses.Rows)
+			{
+				DataGridViewRow row=this.grid_CourseList.Rows[this.grid_CourseList.Rows.Add()];
+				row.Cells["CourseID"].Value=r["CourseID"].ToString();
+				row.Cells["CourseName"].Value=r["CourseName"].ToString().Trim();
+				row.Cells["CourseRSC"].Value=r["SUserName"].ToString().Trim();
+			}
+		}
+
+		private int CurrentCourseID()
+		{
+			if(this.grid_CourseList.CurrentRow==null)
+			{
+				MessageBox.Show("请选择科目","提示");
+				return 0;
+			}
+			return Int32.Parse(this.grid_CourseList.CurrentRow.Cells["CourseID"].Value.ToString());
+		}
+
+		private void grid_CourseList_CellMouseDown(object sender, System.Windows.Forms.DataGridViewCellMouseEventArgs e)
+		{
+			this.SelectOnRightClick(this.grid_CourseList,e);
+		}
+
+		private void btn_AddCourse_Click(object sender, System.EventArgs e)
+		{
+			try
+			{
+				string name=this.InputText("请输入科目名称:","增加科目","");
+				if(name=="")
+				{
+					return;
+				}
+				if(!PublicModule.norbevioService.AddCourse(name))
+				{
+					MessageBox.Show("添加失败：科目 ["+name+"] 已存在，或是总分、平均分、年级排名、班排名","提示");
+					return;
+				}
+				this.ShowCourse();
+			}
+			catch(Exception err)
+			{
+				MessageBox.Show(err.Message,"科目设置提示");
+			}
+		}
+
+		private void cMenu_List_CurrentCourse_SetCourseName_Click(object sender, System.EventArgs e)
+		{
+			try
+			{
+				int courseID=this.CurrentCourseID();
+				if(courseID==0)
+				{
+					return;
+				}
+				string name=this.InputText("请输入科目名称:","修改科目名称",this.grid_CourseList.CurrentRow.Cells["CourseName"].Value.ToString());
+				if(name=="")
+				{
+					return;
+				}
+				if(!PublicModule.norbevioService.SetCourse(courseID,name))
+				{
+					MessageBox.Show("修改失败：科目 ["+name+"] 已存在，或是总分、平均分、年级排名、班排名","提示");
+					return;
+				}
+				this.ShowCourse();
+			}
+			catch(Exception err)
+			{
+				MessageBox.Show(err.Message,"科目设置提示");
+			}
+		}
+
+		private void cMenu_List_CurrentCourse_SetCourseMng_Click(object sender, System.EventArgs e)
+		{
+			try
+			{
+				int courseID=this.CurrentCourseID();
+				if(courseID==0)
+				{
+					return;
+				}
+				int teacherID=this.InputTeacher("设置备课组长");
+				if(teacherID>0&&PublicModule.norbevioService.SetCourseManager(courseID,teacherID))
+				{
+					this.ShowCourse();
+				}
+			}
+			catch(Exception err)
+			{
+				MessageBox.Show(err.Message,"科目设置提示");
+			}
+		}
+
+		private void btn_DelCourse_Click(object sender, System.EventArgs e)
+		{
+			try
+			{
+				int courseID=this.CurrentCourseID();
+				if(courseID==0||MessageBox.Show("是否删除科目 ["+this.grid_CourseList.CurrentRow.Cells["CourseName"].Value+"]？设置此科目的任课教师将一起删除。","提示",MessageBoxButtons.YesNo,MessageBoxIcon.Question)!=DialogResult.Yes)
+				{
+					return;
+				}
+				if(!PublicModule.norbevioService.DelCourse(courseID))
+				{
+					MessageBox.Show("删除失败","提示");
+				}
+				this.ShowCourse();
+			}
+			catch(Exception err)
+			{
+				MessageBox.Show(err.Message,"科目设置提示");
+			}
+		}
+		#endregion
+
+		#region 任课设置
+		/// <summary>
+		/// Courses and teachers to choose from, then the first grade's classes and assignments.
+		/// A teacher item's Name is the TeacherID and its Tag the search key.
+		/// </summary>
+		private void ShowCrsTeacher()
+		{
+			DataTable courses=PublicModule.norbevioService.GetCourse().Tables[0];
+			this.grid_Course.Rows.Clear();
+			foreach(DataRow r in courses.Rows)
+			{
+				DataGridViewRow row=this.grid_Course.Rows[this.grid_Course.Rows.Add()];
+				row.Cells["Course_Name"].Value=r["CourseName"].ToString().Trim();
+				row.Cells["Course_ID"].Value=r["CourseID"].ToString();
+			}
+			DataTable teachers=PublicModule.norbevioService.GetTeacherList().Tables[0];
+			this.list_TeacherName.Items.Clear();
+			foreach(DataRow r in teachers.Rows)
+			{
+				string name=r["SUserName"].ToString().Trim();
+				this.list_TeacherName.Items.Add(r["TeacherID"].ToString(),name,0).Tag=PublicModule.GetChsSpell(name.ToUpper())+name.ToUpper();
+			}
+			DataTable sects=PublicModule.norbevioService.GetSect().Tables[0];
+			this.cmb_Sect.Items.Clear();
+			foreach(DataRow r in sects.Rows)
+			{
+				this.cmb_Sect.Items.Add(new ComboBoxItem(r["SectID"].ToString(),r["SectName"].ToString().Trim()));
+			}
+			if(this.cmb_Sect.Items.Count>0)
+			{
+				this.cmb_Sect.SelectedIndex=0;
+			}
+		}
+
+		private void cmb_Sect_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			// The same reload as after an import: the grade's classes and assignments.
+			this.f_ImportCrs_UpdateInfo(sender,e);
+		}
+
+		private void chk_SelectAll_CheckedChanged(object sender, System.EventArgs e)
+		{
+			foreach(DataGridViewRow row in this.grid_Class.Rows)
+			{
+				row.Cells["Crs_ChkBox"].Value=this.chk_SelectAll.Checked;
+			}
+		}
+
+		private void txt_FindTeacher_TextChanged(object sender, System.EventArgs e)
+		{
+			string key=this.txt_FindTeacher.Text.Trim().ToUpper();
+			if(key=="")
+			{
+				return;
+			}
+			foreach(ListViewItem item in this.list_TeacherName.Items)
+			{
+				if(item.Tag.ToString().Contains(key))
+				{
+					item.Selected=true;
+					item.EnsureVisible();
+					return;
+				}
+			}
+		}
+
+		private void btn_Find_Click(object sender, System.EventArgs e)
+		{
+			this.txt_FindTeacher_TextChanged(sender,e);
+			this.list_TeacherName.Focus();
+		}
+		#endregion
 
 		/// <summary>
 		/// Releases the designer components before the base form is disposed.

@@ -27,6 +27,15 @@ namespace NorbevioServices
             Table(ds, "Class", "SectID:int", "ClassID", "ClassName", "Cu_ClassName", "ManagerID:int");
             Table(ds, "Course", "CourseID:int", "CourseName");
             Table(ds, "CrsTeacher", "SectID:int", "ClassID", "TeacherID:int", "CourseID:int");
+            // System settings: the school's register of grades and classes it may take into use, the
+            // leaders of grades and courses, and the teacher's sex, phone and state (0 正常, 1 锁定).
+            Table(ds, "SectPublic", "SectID:int", "SchoolID", "SectName");
+            Table(ds, "ClassPublic", "SectID:int", "ClassID", "ClassName");
+            ds.Tables["Sect"].Columns.Add("ManagerID", typeof(int)).DefaultValue = 0;
+            ds.Tables["Course"].Columns.Add("ManagerID", typeof(int)).DefaultValue = 0;
+            ds.Tables["Teacher"].Columns.Add("Sex").DefaultValue = "";
+            ds.Tables["Teacher"].Columns.Add("Tel").DefaultValue = "";
+            ds.Tables["Teacher"].Columns.Add("States", typeof(int)).DefaultValue = 0;
             // A student row holds every field of the Student type, plus boarder/day ("1"/"2").
             DataTable stud = ds.Tables.Add("Student");
             foreach (FieldInfo f in typeof(Student).GetFields())

@@ -83,6 +83,9 @@ namespace NorbevioServices
                 t["SDeptID"] = teacher.deptID;
                 t["OffLineToMobile"] = teacher.offLineToMobile;
                 t["RechargeMobile"] = teacher.RechargeMobile;
+                t["Sex"] = teacher.sex;
+                t["Tel"] = teacher.tel;
+                t["States"] = teacher.states;
                 return true;
             }
         }
@@ -283,6 +286,10 @@ namespace NorbevioServices
                 t.deptID = (int)r["SDeptID"];
                 t.offLineToMobile = (bool)r["OffLineToMobile"];
                 t.RechargeMobile = (string)r["RechargeMobile"];
+                t.sex = (string)r["Sex"];
+                t.tel = (string)r["Tel"];
+                t.spid = (string)r["SPID"];
+                t.states = (int)r["States"];
             }
             return t;
         }

@@ -15,6 +15,11 @@ namespace NorbevioServices
         public int deptID;
         public bool offLineToMobile;
         public string RechargeMobile = "";
+        public string sex = "";
+        public string tel = "";
+        public string spid = "";
+        // 0 正常, 1 锁定.
+        public int states;
     }
 
     public enum remindType
