@@ -11,26 +11,8 @@ namespace Tests
 {
     // F_SystemConfig (系统设置) tab by tab through its own handlers, against the stand-in; each test
     // puts back what it changed.
-    public class SystemConfigTests : Ui, IDisposable
+    public class SystemConfigTests : Ui
     {
-        // A save shows ShowIcoPPTip's tray balloon, gone after 3 s on a timer; one left open at
-        // the end of the run crashes Mono's finalizers, so each test waits for its balloons.
-        public void Dispose()
-        {
-            DateTime until = DateTime.Now.AddSeconds(5);
-            bool open = true;
-            while (open && DateTime.Now < until)
-            {
-                Application.DoEvents();
-                System.Threading.Thread.Sleep(50);
-                open = false;
-                foreach (Form f in Application.OpenForms)
-                {
-                    open |= f.GetType().Name == "BalloonWindow";
-                }
-            }
-        }
-
         private static Service Server
         {
             get { return PublicModule.norbevioService; }

@@ -1,5 +1,4 @@
 using System;
-using System.Drawing;
 using System.Windows.Forms;
 
 namespace lanradex
@@ -12,27 +11,16 @@ namespace lanradex
         // Indexed by the caller's tip number; 0 follows a save or delete that succeeded.
         private static readonly string[] tips = { "操作成功!" };
 
+        // Shown on F_Main's tray icon, as the other forms' tips are.
         public void ShowIcoPP(int tip)
         {
-            // A tray icon of its own, so the tip works whichever form is active; it goes away
-            // with the balloon, or when the program ends first (Mono crashes at exit on a
-            // balloon left open).
-            NotifyIcon icon = new NotifyIcon();
-            icon.Icon = SystemIcons.Information;
-            icon.Visible = true;
-            icon.ShowBalloonTip(3000, "校讯通提示", tips[tip], ToolTipIcon.Info);
-            Timer timer = new Timer();
-            EventHandler close = null;
-            close = delegate
+            foreach (Form form in Application.OpenForms)
             {
-                Application.ApplicationExit -= close;
-                timer.Dispose();
-                icon.Dispose();
-            };
-            timer.Interval = 3000;
-            timer.Tick += close;
-            Application.ApplicationExit += close;
-            timer.Start();
+                if (form is F_Main)
+                {
+                    ((F_Main)form).icon_TipIcon.ShowBalloonTip(3000, "校讯通提示", tips[tip], ToolTipIcon.Info);
+                }
+            }
         }
     }
 }
