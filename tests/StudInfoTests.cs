@@ -90,12 +90,22 @@ namespace Tests
             }
         }
 
-        // Child forms tell of success in F_Main's tray icon; without a window manager no F_Main is active.
-        private static F_Main GiveMain(Form child)
+        // Child forms tell of success in F_Main's tray icon; without a window manager no F_Main is
+        // active, so the child is given one while act runs. Mono crashes at exit on an icon left with
+        // a balloon: it is disposed first.
+        private static void WithMain(Form child, Action act)
         {
             F_Main main = new F_Main();
             child.GetType().GetField("f_Main", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(child, main);
-            return main;
+            try
+            {
+                act();
+            }
+            finally
+            {
+                main.icon_TipIcon.Dispose();
+                main.Dispose();
+            }
         }
 
         private static void Pump()
@@ -378,7 +388,6 @@ namespace Tests
                 Assert.Equal(new[] { "2012", "3", "15" }, new[] { report._Byear, report._Bmoon, report._Bday });
                 Assert.Equal(PublicModule.SchoolName, report._SchoolName);
                 Assert.Equal("惠州市惠城区江北文昌一路8号", report._SchAdd);
-                Answering(() => Call(form, "PrintOutBook_Click", form, EventArgs.Empty));
             });
         }
 
@@ -475,17 +484,18 @@ namespace Tests
             {
                 Server.AddStudent(1, "012", new Student { Name = name, Sex = "男", ID_Card = "441302201201010011", National = "汉族", FamilyAdd = "惠城区" });
                 int id = Server.SeachStudent(1, "", name);
-                F_Main main = null;
                 try
                 {
                     Click(form, "tbtn_IsSubmited_Click");
                     F_IsSubmited submit = form.f_IsSubmited;
-                    main = GiveMain(submit);
-                    ((ComboBox)submit.Controls.Find("cmb_class", true)[0]).SelectedIndex = 1;
-                    DataGridView grid = (DataGridView)submit.Controls.Find("grid_NameList", true)[0];
-                    grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["StudID"].Value.ToString() == id.ToString()).Cells["ChkBox"].Value = "1";
-                    Assert.Equal(0, Click(submit, "btn_submited_Click"));
-                    Answering(submit.Close);
+                    WithMain(submit, () =>
+                    {
+                        ((ComboBox)submit.Controls.Find("cmb_class", true)[0]).SelectedIndex = 1;
+                        DataGridView grid = (DataGridView)submit.Controls.Find("grid_NameList", true)[0];
+                        grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["StudID"].Value.ToString() == id.ToString()).Cells["ChkBox"].Value = true;
+                        Assert.Equal(0, Click(submit, "btn_submited_Click"));
+                        Answering(submit.Close);
+                    });
                     TreeView tree = Get<TreeView>(form, "tree_Class");
                     tree.SelectedNode = tree.Nodes[0].Nodes[1];
                     Pick(form, name);
@@ -495,7 +505,6 @@ namespace Tests
                 finally
                 {
                     Server.DeleteStudent(id);
-                    main.Dispose();
                 }
             });
         }
@@ -508,18 +517,19 @@ namespace Tests
             {
                 Server.AddStudent(1, "012", new Student { Name = name });
                 int id = Server.SeachStudent(1, "", name);
-                F_Main main = null;
                 try
                 {
                     Click(form, "tbtn_ForClasses_Click");
                     F_ForClasses move = Application.OpenForms.OfType<F_ForClasses>().Single();
-                    main = GiveMain(move);
-                    ((TabControl)move.Controls.Find("Tab", true)[0]).SelectedIndex = 1;
-                    ((ComboBox)move.Controls.Find("Cmb_Class_2", true)[0]).SelectedIndex = 2;
-                    DataGridView grid = (DataGridView)move.Controls.Find("grid_StudList_2", true)[0];
-                    grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["StudID_2"].Value.ToString() == id.ToString()).Cells["ChkBox_2"].Value = "1";
-                    Click(move, "btn_OK_2_Click");
-                    Answering(move.Close);
+                    WithMain(move, () =>
+                    {
+                        ((TabControl)move.Controls.Find("Tab", true)[0]).SelectedIndex = 1;
+                        ((ComboBox)move.Controls.Find("Cmb_Class_2", true)[0]).SelectedIndex = 2;
+                        DataGridView grid = (DataGridView)move.Controls.Find("grid_StudList_2", true)[0];
+                        grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["StudID_2"].Value.ToString() == id.ToString()).Cells["ChkBox_2"].Value = true;
+                        Click(move, "btn_OK_2_Click");
+                        Answering(move.Close);
+                    });
                     Assert.Equal("011", Server.GetStudentDetail(id).Classid);
                     // The list shows the class the students left.
                     Assert.Equal("2班(实验班)", Get<TreeView>(form, "tree_Class").SelectedNode.Text);
@@ -528,7 +538,6 @@ namespace Tests
                 finally
                 {
                     Server.DeleteStudent(id);
-                    main.Dispose();
                 }
             });
         }

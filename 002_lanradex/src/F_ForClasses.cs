@@ -1047,6 +1047,16 @@ namespace lanradex
 		/// <param name="ColName">列名</param>
 		private bool CheckCHKBox(DataGridView obj,string ColName)
 		{
+			// Commits a tick still being edited, so the row just ticked counts here and in the move;
+			// Mono then stores true/false, not the column's "1"/"0".
+			obj.EndEdit();
+			foreach(DataGridViewRow row in obj.Rows)
+			{
+				if(row.Cells[ColName].Value is bool)
+				{
+					row.Cells[ColName].Value=(bool)row.Cells[ColName].Value ? "1" : "0";
+				}
+			}
 			for(int i=0;i<obj.Rows.Count;i++)
 			{
 				if(obj.Rows[i].Cells[ColName].Value.ToString()=="1")

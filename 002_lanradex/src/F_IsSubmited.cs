@@ -122,6 +122,15 @@ namespace lanradex
         }
         private void btn_submited_Click(object sender, EventArgs e)
         {
+            // Commits a tick still being edited; Mono then stores true/false, not the column's "1"/"0".
+            grid_NameList.EndEdit();
+            foreach (DataGridViewRow row in grid_NameList.Rows)
+            {
+                if (row.Cells["ChkBox"].Value is bool)
+                {
+                    row.Cells["ChkBox"].Value = (bool)row.Cells["ChkBox"].Value ? "1" : "0";
+                }
+            }
             this.Cursor = Cursors.AppStarting;
             ComboBoxItem classItem = (ComboBoxItem)cmb_class.SelectedItem;
             if (classItem == null || classItem.Value.ToString() == "")

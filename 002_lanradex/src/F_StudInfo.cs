@@ -872,6 +872,8 @@ namespace lanradex
                 old.Close();
             }
             form.MdiParent = this.MdiParent;
+            // Back to this window when the child closes (Mono would bring the first child forward).
+            form.FormClosed += delegate { this.Activate(); };
             form.Show();
             return form;
         }
@@ -1223,6 +1225,11 @@ namespace lanradex
                 kind.Items.Add(item);
             }
             kind.SelectedIndex = Math.Max(0, kind.FindStringExact(cmb_Changes.Text));
+            DateTime when;
+            if (DateTime.TryParse(txt_ChangesDate.Text, out when))
+            {
+                date.Value = when;
+            }
             flow.Controls.AddRange(new Control[] { new Label { Text = "变动情况（空白为在校）", AutoSize = true }, kind,
                 new Label { Text = "变动时间", AutoSize = true }, date, new Label { Text = "说明", AutoSize = true }, note, ok });
             using (Form dialog = new Form { Text = "学生异动：" + txt_Name.Text.Trim(), ClientSize = new Size(230, 220), FormBorderStyle = FormBorderStyle.FixedDialog,
@@ -1536,7 +1543,7 @@ namespace lanradex
         /// </summary>
         private void tbtn_StudStat_Click(object sender, EventArgs e)
         {
-            DataGridView grid = new DataGridView { Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false };
+            DataGridView grid = new DataGridView { Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill };
             grid.DataSource = PublicModule.norbevioService.GetStudSectCount(SetSectID).Tables[0];
             using (Form dialog = new Form { Text = "学生统计：" + cmb_Sect.Text, ClientSize = new Size(600, 240), StartPosition = FormStartPosition.CenterParent })
             {
