@@ -935,9 +935,9 @@ namespace lanradex
 
 		private void tree_Class_AfterSelect(object sender, System.Windows.Forms.TreeViewEventArgs e)
 		{
-			// Class nodes have no children, so they never count as expanded and always reload the
-			// list. The root is expanded by ExpandAll, so selecting it skips the reload.
-			if (!tree_Class.SelectedNode.IsExpanded)
+			// Class nodes (under the grade root) reload the list; the root does not. IsExpanded
+			// cannot tell them apart: ExpandAll marks childless class nodes expanded too (Mono).
+			if (e.Node.Parent != null)
 			{
 				GetStudList(int.Parse(  tree_Class.Nodes[0].Name),e.Node.Name);
 			}
@@ -1185,6 +1185,7 @@ namespace lanradex
 			{
 				//已刷卡
 				displayDT = PublicModule.norbevioService.GetAttRecord(sect, classid, e.beginDate, e.endDate, e.isInAndOut).Tables[0];
+				lab_ViewDateRange.Text = e.beginDate + " 至 " + e.endDate;
 				// Columns are cleared before rebinding so the view builds columns from the new
 				// table's fields instead of keeping the last query's columns.
 				grid_attList_View.Columns.Clear();
