@@ -29,7 +29,7 @@ namespace Tests
 
         private static string Score(string student, string course)
         {
-            DataTable t = PublicModule.norbevioService.GetStudentGrade(1, "011", 1).Tables[0];
+            DataTable t = PublicModule.norbevioService.GetStudentGrade(1, "000", 1).Tables[0];
             return t.Select("姓名 = '" + student + "'")[0][course].ToString();
         }
 
@@ -211,7 +211,7 @@ namespace Tests
         [InlineData("Menu_StudList_SetUndef_Click", "3")]
         public void BoardingStateIsSetForTheSelectedStudent(string handler, string state)
         {
-            Func<DataRow> student = () => PublicModule.norbevioService.GetStudentList_Class(1, "011").Tables[0].Select("Name = '黄子豪'")[0];
+            Func<DataRow> student = () => PublicModule.norbevioService.GetStudentList_Class(1, "000").Tables[0].Select("Name = '黄子豪'")[0];
             string old = student()["InOrOut"].ToString();
             try
             {

@@ -63,9 +63,9 @@ namespace Tests
         }
 
         [Theory]
-        [InlineData("zhangsan", "123456", "2025级", "011,012", "")]
-        [InlineData("wangfang", "123456", "2026级", "", "021,022")]
-        [InlineData("system", "admin", "2025级,2026级", "011,012", "021,022")]
+        [InlineData("zhangsan", "123456", "2025级", "000,001", "")]
+        [InlineData("wangfang", "123456", "2026级", "", "000,001")]
+        [InlineData("system", "admin", "2025级,2026级", "000,001", "000,001")]
         public void CrsGradesAndClassesAreThoseTheTeacherTeaches(string loginName, string password, string grades, string classes1, string classes2)
         {
             Service service = Login(loginName, password);
@@ -74,7 +74,7 @@ namespace Tests
             Assert.Equal(grades, string.Join(",", Column(service.GetCrsSect(), "SectName")));
             Assert.Equal(classes1, string.Join(",", Column(service.GetCrsClass(1), "ClassID")));
             Assert.Equal(classes2, string.Join(",", Column(service.GetCrsClass(2), "ClassID")));
-            Assert.Equal(new[] { "011", "012" }, Column(service.GetClass(1), "ClassID"));
+            Assert.Equal(new[] { "000", "001" }, Column(service.GetClass(1), "ClassID"));
         }
 
         [Fact]
@@ -82,12 +82,12 @@ namespace Tests
         {
             Service service = Login("system", "admin");
             string name = "测试" + DateTime.Now.Ticks % 100000;
-            Assert.True(service.AddStudent(2, "022", new Student { Name = name, Sex = "女", FatherMobile = "13800138000" }));
+            Assert.True(service.AddStudent(2, "001", new Student { Name = name, Sex = "女", FatherMobile = "13800138000" }));
             int id = service.SeachStudent(2, "", name);
             Assert.True(id > 0);
             Assert.False(service.SetForClasses(2, "099", id));
-            Assert.True(service.SetForClasses(2, "021", id));
-            Assert.Contains(id.ToString(), Column(service.GetStudentList_Class(2, "021"), "StudID"));
+            Assert.True(service.SetForClasses(2, "000", id));
+            Assert.Contains(id.ToString(), Column(service.GetStudentList_Class(2, "000"), "StudID"));
             // Students who left are listed apart.
             Assert.DoesNotContain("邓志强", Column(service.GetStudentList(1), "Name"));
             Assert.Equal(new[] { "邓志强" }, Column(service.GetChangesStudentList_Class(1, "NULL"), "Name"));
@@ -97,11 +97,11 @@ namespace Tests
         public void SubmitRefusesIncompleteRecordsAndThrowsOverQuota()
         {
             Service service = Login("system", "admin");
-            DataTable list = service.GetStudentList_IsSubmit(1, "011").Tables[0];
+            DataTable list = service.GetStudentList_IsSubmit(1, "000").Tables[0];
             // 黄子豪 has no ID card number.
             Assert.Equal("2", list.Select("Name = '黄子豪'")[0]["allow"].ToString());
-            Assert.False(service.StudentInputSubmit_Array(1, "011", new[] { 3 }));
-            Assert.Throws<SoapException>(() => service.StudentInputSubmit_Array(1, "011", Enumerable.Range(1, 30).ToArray()));
+            Assert.False(service.StudentInputSubmit_Array(1, "000", new[] { 3 }));
+            Assert.Throws<SoapException>(() => service.StudentInputSubmit_Array(1, "000", Enumerable.Range(1, 30).ToArray()));
         }
 
         [Fact]
@@ -151,7 +151,7 @@ namespace Tests
             Assert.Contains("吴俊杰", unsigned);
             Assert.Contains("梁诗涵", unsigned);
             Assert.DoesNotContain("陈晓明", unsigned);
-            DataSet swipes = service.GetAttRecord(1, "011", Day(-4, "00:01:00"), Day(0, "23:59:00"), 1);
+            DataSet swipes = service.GetAttRecord(1, "000", Day(-4, "00:01:00"), Day(0, "23:59:00"), 1);
             Assert.NotEmpty(swipes.Tables[0].Rows);
             Assert.All(Column(swipes, "进出"), x => Assert.Equal("进校", x));
             Assert.Equal(8, service.GetAttRecord_Student(1, Day(-4, "00:01:00"), Day(0, "23:59:00"), 3).Tables[0].Rows.Count);

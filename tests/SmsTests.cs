@@ -88,7 +88,7 @@ namespace Tests
                 Application.DoEvents();
                 TreeView tree = Find<TreeView>(form, "tree_SendObj");
                 tree.SelectedNode = tree.Nodes[0].Nodes["1"];
-                tree.Nodes[0].Nodes["1"].Nodes["011"].Checked = true;
+                tree.Nodes[0].Nodes["1"].Nodes["000"].Checked = true;
                 tree.Nodes[1].Nodes["1"].Checked = true;
                 Assert.Equal(new[] { "1", "2", "4" }, ((string[])Call(form, "GetStudID_A")).OrderBy(id => id));
             }

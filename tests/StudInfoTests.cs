@@ -123,7 +123,7 @@ namespace Tests
             {
                 TreeView tree = Get<TreeView>(form, "tree_Class");
                 Assert.Equal(new[] { "1班", "2班(实验班)" }, tree.Nodes[0].Nodes.Cast<TreeNode>().Select(n => n.Text));
-                Assert.Equal(Column(Server.GetStudentList_Class(1, "011").Tables[0], "Name"), Names(form));
+                Assert.Equal(Column(Server.GetStudentList_Class(1, "000").Tables[0], "Name"), Names(form));
                 Assert.Equal("陈晓明", Text(form, "txt_Name"));
                 Assert.Equal("441302201203150017", Text(form, "txt_IDCard"));
                 Assert.Equal("13060221133", Text(form, "txtMaterMobile"));
@@ -184,7 +184,7 @@ namespace Tests
                 int id = form.studID;
                 Assert.Equal(name, Text(form, "txt_Name"));
                 // The number comes from the server: grade year, class, record.
-                Assert.Equal("2025011" + id.ToString("000"), Text(form, "txt_No"));
+                Assert.Equal("2025000" + id.ToString("000"), Text(form, "txt_No"));
                 Enter(form, "txt_FamilyAdd", "惠城区新村2号");
                 Assert.Equal(1, Click(form, "tbtn_Save_Click"));
                 Assert.Equal("惠城区新村2号", Server.GetStudentDetail(id).FamilyAdd);
@@ -291,7 +291,7 @@ namespace Tests
             WithForm(form =>
             {
                 Assert.Equal(1, Answering(() => Call(form, "Export", path, normal, national)));
-                DataTable list = (normal ? Server.GetStudentList_Class(1, "011") : Server.GetChangesStudentList_Class(1, "011")).Tables[0];
+                DataTable list = (normal ? Server.GetStudentList_Class(1, "000") : Server.GetChangesStudentList_Class(1, "000")).Tables[0];
                 using (FileStream file = File.OpenRead(path))
                 {
                     ISheet sheet = new HSSFWorkbook(file).GetSheetAt(0);
@@ -373,7 +373,7 @@ namespace Tests
                 });
                 Assert.Equal(new[] { "陈晓明" }, Column(form.f_PrintForm.Data.dt, "Name"));
                 Assert.Equal(1, Pages(form.f_PrintForm));
-                Assert.Equal(Column(Server.GetStudentList_Class(1, "011").Tables[0], "Name"), Column(form.f_PrintForm_9.Data.dt, "Name"));
+                Assert.Equal(Column(Server.GetStudentList_Class(1, "000").Tables[0], "Name"), Column(form.f_PrintForm_9.Data.dt, "Name"));
                 Assert.Equal(Names(form).Length, Pages(form.f_PrintForm_9));
             });
         }
@@ -469,7 +469,7 @@ namespace Tests
                 {
                     foreach (string name in names)
                     {
-                        Server.DeleteStudent(Server.SeachStudent(1, "011", name));
+                        Server.DeleteStudent(Server.SeachStudent(1, "000", name));
                     }
                     PublicModule.SetCoulName("");
                 }
@@ -482,7 +482,7 @@ namespace Tests
             string name = "提交" + DateTime.Now.Ticks % 100000;
             WithForm(form =>
             {
-                Server.AddStudent(1, "012", new Student { Name = name, Sex = "男", ID_Card = "441302201201010011", National = "汉族", FamilyAdd = "惠城区" });
+                Server.AddStudent(1, "001", new Student { Name = name, Sex = "男", ID_Card = "441302201201010011", National = "汉族", FamilyAdd = "惠城区" });
                 int id = Server.SeachStudent(1, "", name);
                 try
                 {
@@ -515,7 +515,7 @@ namespace Tests
             string name = "调班" + DateTime.Now.Ticks % 100000;
             WithForm(form =>
             {
-                Server.AddStudent(1, "012", new Student { Name = name });
+                Server.AddStudent(1, "001", new Student { Name = name });
                 int id = Server.SeachStudent(1, "", name);
                 try
                 {
@@ -530,10 +530,10 @@ namespace Tests
                         Click(move, "btn_OK_2_Click");
                         Answering(move.Close);
                     });
-                    Assert.Equal("011", Server.GetStudentDetail(id).Classid);
+                    Assert.Equal("000", Server.GetStudentDetail(id).Classid);
                     // The list shows the class the students left.
                     Assert.Equal("2班(实验班)", Get<TreeView>(form, "tree_Class").SelectedNode.Text);
-                    Assert.Equal(Column(Server.GetStudentList_Class(1, "012").Tables[0], "Name"), Names(form));
+                    Assert.Equal(Column(Server.GetStudentList_Class(1, "001").Tables[0], "Name"), Names(form));
                 }
                 finally
                 {
@@ -555,10 +555,10 @@ namespace Tests
                 begin.Value = new DateTime(2027, 1, 10);
                 end.Value = new DateTime(2027, 1, 5);
                 Assert.Equal(1, Click(edit, "btn_Save_Click"));
-                Assert.False((bool)Server.GetAllowFamilyEdit(1, "011").Tables[0].Rows[0]["AllowFamilyEdit"]);
+                Assert.False((bool)Server.GetAllowFamilyEdit(1, "000").Tables[0].Rows[0]["AllowFamilyEdit"]);
                 end.Value = new DateTime(2027, 1, 31);
                 Assert.Equal(1, Click(edit, "btn_Save_Click"));
-                DataRow first = Server.GetAllowFamilyEdit(1, "011").Tables[0].Rows[0];
+                DataRow first = Server.GetAllowFamilyEdit(1, "000").Tables[0].Rows[0];
                 Assert.True((bool)first["AllowFamilyEdit"]);
                 Assert.Equal(new DateTime(2027, 1, 31), Server.GetAllowFamilyEdit_TimeRange().Tables[0].Rows[0]["EndDate"]);
                 Server.DelAllowFamilyEdit((int)first["StudID"]);

@@ -143,7 +143,7 @@ namespace Tests
                 }
                 finally
                 {
-                    Server.DeleteClass(1, "013");
+                    Server.DeleteClass(1, "002");
                 }
             }
         }
@@ -293,8 +293,8 @@ namespace Tests
                     Click(form, "btn_Searches_Click");
                     Assert.Equal(3, found.Rows.Count);
                     Assert.NotNull(Row(found, "CrsTeacher_CourseName", "历史"));
-                    // 13班 is ClassID "012" (F_ImportCrs.ToClassID).
-                    Clipboard.SetText("13\t英语\t李四\r\n");
+                    // 2班 is ClassID "001" (F_ImportCrs.ToClassID).
+                    Clipboard.SetText("2\t英语\t李四\r\n");
                     Answering(() => Call(form, "btn_ImportCrs_Click", form, EventArgs.Empty), f =>
                     {
                         ((ComboBox)f.Controls.Find("cmb_sectid", true)[0]).SelectedIndex = 1;
@@ -302,14 +302,14 @@ namespace Tests
                         Call(f, "btn_save_Click", f, EventArgs.Empty);
                         f.Close();
                     });
-                    Assert.Equal(1, Server.SearchCrsTeacher(1, "012", 0, 0, 2).Tables[0].Select("TeacherID = 3 AND CourseID = 3").Length);
+                    Assert.Equal(1, Server.SearchCrsTeacher(1, "001", 0, 0, 2).Tables[0].Select("TeacherID = 3 AND CourseID = 3").Length);
                     Assert.Equal(Server.SearchCrsTeacher(1, "", 0, 0, 0).Tables[0].Rows.Count, found.Rows.Count);
                 }
                 finally
                 {
-                    Server.DelCrsTeacher(1, "011", 5, 5);
-                    Server.DelCrsTeacher(1, "012", 5, 5);
-                    Server.DelCrsTeacher(1, "012", 3, 3);
+                    Server.DelCrsTeacher(1, "000", 5, 5);
+                    Server.DelCrsTeacher(1, "001", 5, 5);
+                    Server.DelCrsTeacher(1, "001", 3, 3);
                 }
             }
         }

@@ -281,7 +281,8 @@ namespace NorbevioServices
         // Students at school of a grade (0: the whole school) or class ("": the whole grade).
         private string Scope(int sectId, string classId)
         {
-            return (sectId == 0 ? "SchoolID = " + Q(this.SchoolID()) : classId == "" ? "SectID = " + sectId : InClass(sectId, classId)) + AtSchool;
+            // The whole school is its current grades: archived ones have left.
+            return (sectId == 0 ? "SectID IN " + In("Sect", "SchoolID = " + Q(this.SchoolID()) + " AND IsOld = false", "SectID") : classId == "" ? "SectID = " + sectId : InClass(sectId, classId)) + AtSchool;
         }
 
         // The students matching filter as a table of the named columns ("Name" or "Name:int", as in
