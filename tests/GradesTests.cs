@@ -13,11 +13,6 @@ namespace Tests
     // 林雨欣, 黄子豪), exam 1 (语文, 数学, 英语).
     public class GradesTests : Ui
     {
-        private static T Find<T>(Form form, string name) where T : Control
-        {
-            return (T)form.Controls.Find(name, true)[0];
-        }
-
         private static T Open<T>() where T : Form, new()
         {
             Login("system", "admin");

@@ -12,11 +12,6 @@ namespace Tests
     // personal comments, send status and statistics.
     public class SmsTests : Ui
     {
-        private static T Find<T>(Form form, string name) where T : Control
-        {
-            return (T)form.Controls.Find(name, true)[0];
-        }
-
         // A click handler; F_TeacherGroupMNG's are F_StudGroupMNG's, private there.
         private static Action Handler(Form form, string name)
         {

@@ -18,11 +18,6 @@ namespace Tests
     // Student records (F_StudInfo, 学籍管理) and the forms it opens, against the stand-in.
     public class StudInfoTests : Ui
     {
-        private static Service Server
-        {
-            get { return PublicModule.norbevioService; }
-        }
-
         // Runs test on F_StudInfo as F_Main's 学籍管理 opens it (first grade, first class), then closes it.
         private static void WithForm(Action<F_StudInfo> test, string name = "system", string password = "admin")
         {

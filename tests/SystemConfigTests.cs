@@ -13,25 +13,15 @@ namespace Tests
     // puts back what it changed.
     public class SystemConfigTests : Ui
     {
-        private static Service Server
-        {
-            get { return PublicModule.norbevioService; }
-        }
-
         // Logs in as system and opens the form on a tab: entering it loads it.
         private static F_SystemConfig Open(string tab)
         {
             Login("system", "admin");
             F_SystemConfig form = new F_SystemConfig();
             form.Show();
-            Get<TabControl>(form, "tabctl_SystemConfig").SelectedTab = Get<TabPage>(form, tab);
+            Find<TabControl>(form, "tabctl_SystemConfig").SelectedTab = Find<TabPage>(form, tab);
             Application.DoEvents();
             return form;
-        }
-
-        private static T Get<T>(Form form, string name) where T : Control
-        {
-            return (T)form.Controls.Find(name, true)[0];
         }
 
         // Calls a handler answering its input box with text and its questions with Yes; the
@@ -68,8 +58,8 @@ namespace Tests
             string master;
             using (F_SystemConfig form = Open("tabpag_School"))
             {
-                master = Get<TextBox>(form, "txt_SchoolMaster").Text;
-                Assert.Equal("育才学校", Get<TextBox>(form, "txt_SchoolName").Text);
+                master = Find<TextBox>(form, "txt_SchoolMaster").Text;
+                Assert.Equal("育才学校", Find<TextBox>(form, "txt_SchoolName").Text);
                 Enter(form, "txt_SchoolName", "");
                 Assert.Equal(1, Click(form, "btn_SaveSchool_Click"));
                 Enter(form, "txt_SchoolName", "育才学校");
@@ -78,8 +68,8 @@ namespace Tests
             }
             using (F_SystemConfig form = Open("tabpag_School"))
             {
-                Assert.Equal("王校长", Get<TextBox>(form, "txt_SchoolMaster").Text);
-                Assert.Equal("育才学校", Get<TextBox>(form, "txt_SchoolName").Text);
+                Assert.Equal("王校长", Find<TextBox>(form, "txt_SchoolMaster").Text);
+                Assert.Equal("育才学校", Find<TextBox>(form, "txt_SchoolName").Text);
                 Enter(form, "txt_SchoolMaster", master);
                 Assert.Equal(0, Click(form, "btn_SaveSchool_Click"));
             }
@@ -90,8 +80,8 @@ namespace Tests
         {
             using (F_SystemConfig form = Open("tabPag_SescConfig"))
             {
-                ListBox register = Get<ListBox>(form, "list_SectSourceM");
-                DataGridView used = Get<DataGridView>(form, "grid_SectCurrentM");
+                ListBox register = Find<ListBox>(form, "list_SectSourceM");
+                DataGridView used = Find<DataGridView>(form, "grid_SectCurrentM");
                 Assert.Equal(1, Click(form, "btn_AddOneSect_Click"));
                 register.SelectedIndex = register.FindStringExact("2027级");
                 try
@@ -121,7 +111,7 @@ namespace Tests
         {
             using (F_SystemConfig form = Open("tabpag_ClassConfig"))
             {
-                DataGridView grid = Get<DataGridView>(form, "grid_ClassSourceM");
+                DataGridView grid = Find<DataGridView>(form, "grid_ClassSourceM");
                 Assert.Equal(new object[] { true, true, false }, new[] { grid.Rows[0].Cells["ChkBox"].Value, grid.Rows[1].Cells["ChkBox"].Value, grid.Rows[2].Cells["ChkBox"].Value });
                 // Only a class in use takes an alias.
                 Select(grid, "ClassName", "3班");
@@ -153,7 +143,7 @@ namespace Tests
         {
             using (F_SystemConfig form = Open("tabPag_TeacherMng"))
             {
-                DataGridView grid = Get<DataGridView>(form, "grid_TeacherList");
+                DataGridView grid = Find<DataGridView>(form, "grid_TeacherList");
                 int count = grid.Rows.Count;
                 Click(form, "btn_AddTeacherM_Click");
                 Enter(form, "txt_TeacherLoginNameM", "zhaoliu");
@@ -168,10 +158,10 @@ namespace Tests
                 {
                     Assert.Equal(count + 1, grid.Rows.Count);
                     Assert.Equal("赵六", grid.CurrentRow.Cells["SUserName"].Value);
-                    Assert.Equal("教职工", Get<TextBox>(form, "txt_DeptName").Text);
+                    Assert.Equal("教职工", Find<TextBox>(form, "txt_DeptName").Text);
                     Call(form, "link_TeacherSpid_LinkClicked", form, null);
-                    string spid = Get<MaskedTextBox>(form, "msktxt_TeacherSpidM").Text;
-                    Get<ComboBox>(form, "cmb_TeacherSexM").SelectedIndex = 1;
+                    string spid = Find<MaskedTextBox>(form, "msktxt_TeacherSpidM").Text;
+                    Find<ComboBox>(form, "cmb_TeacherSexM").SelectedIndex = 1;
                     Assert.Equal(0, Click(form, "btn_SaveTeacherM_Click"));
                     Teacher t = Server.GetTeacherDetail(id);
                     Assert.Equal(new[] { "女", "13760009999", spid }, new[] { t.sex, t.mobile, t.spid });
@@ -205,7 +195,7 @@ namespace Tests
                 int id = Server.GetTeacherDetail_SearchKeys("姓名", "孙七").id;
                 Server.DeleteTeacher(id);
                 Assert.NotEqual(0, id);
-                Assert.Equal(count + 1, Get<DataGridView>(form, "grid_TeacherList").Rows.Count);
+                Assert.Equal(count + 1, Find<DataGridView>(form, "grid_TeacherList").Rows.Count);
                 Assert.Equal(0, Server.GetTeacherDetail_SearchKeys("姓名", "周八").id);
             }
         }
@@ -215,7 +205,7 @@ namespace Tests
         {
             using (F_SystemConfig form = Open("tabPag_DeptMng"))
             {
-                TreeView tree = Get<TreeView>(form, "tree_SchoolDept");
+                TreeView tree = Find<TreeView>(form, "tree_SchoolDept");
                 Assert.Equal(0, Input(form, "btn_AddGroup_Click", "后勤处"));
                 TreeNode dept = tree.Nodes[tree.Nodes.Count - 1];
                 try
@@ -252,7 +242,7 @@ namespace Tests
         {
             using (F_SystemConfig form = Open("tabPag_CourseConfig"))
             {
-                DataGridView grid = Get<DataGridView>(form, "grid_CourseList");
+                DataGridView grid = Find<DataGridView>(form, "grid_CourseList");
                 Assert.Equal(1, Input(form, "btn_AddCourse_Click", "总分"));
                 Assert.Equal(0, Input(form, "btn_AddCourse_Click", "化学"));
                 int id = int.Parse(Row(grid, "CourseName", "化学").Cells["CourseID"].Value.ToString());
@@ -279,14 +269,14 @@ namespace Tests
         {
             using (F_SystemConfig form = Open("tabPag_CrsTeacher"))
             {
-                DataGridView classes = Get<DataGridView>(form, "grid_Class");
-                DataGridView found = Get<DataGridView>(form, "grid_CrsTeacher");
-                Get<CheckBox>(form, "chk_SelectAll").Checked = true;
+                DataGridView classes = Find<DataGridView>(form, "grid_Class");
+                DataGridView found = Find<DataGridView>(form, "grid_CrsTeacher");
+                Find<CheckBox>(form, "chk_SelectAll").Checked = true;
                 Assert.Equal(2, classes.Rows.Count);
                 Assert.All(new[] { classes.Rows[0], classes.Rows[1] }, r => Assert.Equal(true, r.Cells["Crs_ChkBox"].Value));
                 Enter(form, "txt_FindTeacher", "陈强");
-                Assert.Equal("5", Get<ListView>(form, "list_TeacherName").SelectedItems[0].Name);
-                Row(Get<DataGridView>(form, "grid_Course"), "Course_Name", "历史").Cells["Course_ChkBox"].Value = true;
+                Assert.Equal("5", Find<ListView>(form, "list_TeacherName").SelectedItems[0].Name);
+                Row(Find<DataGridView>(form, "grid_Course"), "Course_Name", "历史").Cells["Course_ChkBox"].Value = true;
                 try
                 {
                     Assert.Equal(0, Click(form, "btn_AddCrs_Click"));
@@ -319,7 +309,7 @@ namespace Tests
         {
             using (F_SystemConfig form = Open("tabPag_GradeExamType"))
             {
-                DataGridView grid = Get<DataGridView>(form, "grid_ExamType");
+                DataGridView grid = Find<DataGridView>(form, "grid_ExamType");
                 Assert.Equal(Server.GetExamType().Tables[0].Rows.Count, grid.Rows.Count);
                 Assert.Equal(0, Input(form, "btn_AddExamType_Click", "周测"));
                 int id = int.Parse(Row(grid, "ExamName", "周测").Cells["ExamTypeID"].Value.ToString());
@@ -346,8 +336,8 @@ namespace Tests
         {
             using (F_SystemConfig form = Open("tabPag_PviewMng"))
             {
-                TreeView tree = Get<TreeView>(form, "tree_DeptPview");
-                ComboBox depts = Get<ComboBox>(form, "cmb_SchoolDept");
+                TreeView tree = Find<TreeView>(form, "tree_DeptPview");
+                ComboBox depts = Find<ComboBox>(form, "cmb_SchoolDept");
                 Assert.True(tree.Nodes.Find("131072", true)[0].Checked);
                 depts.SelectedIndex = depts.FindStringExact("科任教师");
                 Assert.True(tree.Nodes.Find("8", true)[0].Checked);
@@ -357,9 +347,9 @@ namespace Tests
                 Assert.Equal(49160L + 131072, Convert.ToInt64(Server.GetDeptView(4).Tables[0].Rows[0]["PView_Value"]));
                 Server.SetDeptView(4, 49160);
 
-                Get<TabControl>(form, "tabpag_SystemPview").SelectedTab = Get<TabPage>(form, "pag_PviewPersonal");
+                Find<TabControl>(form, "tabpag_SystemPview").SelectedTab = Find<TabPage>(form, "pag_PviewPersonal");
                 Enter(form, "txt_TeacherSearch", "李四");
-                TreeView personal = Get<TreeView>(form, "tree_PersonalPview");
+                TreeView personal = Find<TreeView>(form, "tree_PersonalPview");
                 Assert.True(personal.Nodes.Find("16384", true)[0].Checked);
                 personal.Nodes.Find("16384", true)[0].Checked = false;
                 Click(form, "btn_SavePersonalPview_Click");

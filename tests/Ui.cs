@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Reflection;
 using System.Windows.Forms;
 using lanradex;
+using lanradex.NorbevioWebService;
 using Xunit;
 
 namespace Tests
@@ -10,6 +11,16 @@ namespace Tests
     // Drives the client's forms in tests: handlers called by name, modal windows answered, the login.
     public class Ui
     {
+        protected static Service Server
+        {
+            get { return PublicModule.norbevioService; }
+        }
+
+        protected static T Find<T>(Form form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true)[0];
+        }
+
         // Runs act while a timer answers each modal window it opens: message boxes are closed (or
         // answered Yes) and counted, any other dialog is handed to answer (closed when there is none).
         protected static int Answering(Action act, Action<Form> answer = null, bool yes = false)
