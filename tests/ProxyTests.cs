@@ -119,11 +119,12 @@ namespace Tests
             Assert.DoesNotContain(text, Column(zhangsan.GetLibHouseCrs_Batch(2), "msg"));
         }
 
-        // Students 1-3's parents are on China Mobile (1), Telecom (4) and Telecom.
+        // Students 1-3's parents are on China Mobile (1), Telecom (4) and Telecom; 3's (黄子豪) have
+        // no service and get nothing.
         [Theory]
         [InlineData(1, 1)]
-        [InlineData(4, 2)]
-        [InlineData(7, 3)]
+        [InlineData(4, 1)]
+        [InlineData(7, 2)]
         public void BatchSendReachesTheChosenCarriersAndShowsInSendStatus(int carriers, int count)
         {
             Service service = Login("zhangsan", "123456");
@@ -140,6 +141,26 @@ namespace Tests
             Assert.Equal(count, result);
             DataTable status = service.GetStudentSmsResp().Tables[0];
             Assert.Equal(count, status.Select("短信内容 = '" + text + "'").Length);
+        }
+
+        // Grade and comment SMS skip the parents without the service; the second confirmation is for them.
+        [Fact]
+        public void OnlyTheSecondConfirmationReachesParentsWithoutTheService()
+        {
+            Service service = Login("zhangsan", "123456");
+            DateTime now = service.GetServerDateTime();
+            Assert.False(service.SendSMSToStudent(3, "黄子豪 数学:90;", 8, now, remindType.成绩));
+            Assert.True(service.SendSMSToStudent(1, "陈晓明 数学:95;", 8, now, remindType.成绩));
+            Assert.Equal(1, service.SendBatchSMSToStudent_New(new[] { 3 }, "请回复Y确认开通校讯通", 88, now, 7, 0));
+        }
+
+        // An empty recharge number clears it: it is nobody's duplicate; a number in use is.
+        [Fact]
+        public void RechargeNumberDuplicatesAreOnlyRealNumbers()
+        {
+            Service service = Login("lisi", "123456");
+            Assert.False(service.IsRechargeMobile(""));
+            Assert.True(service.IsRechargeMobile("13760001234"));
         }
 
         [Fact]
@@ -169,7 +190,10 @@ namespace Tests
             int pub = (int)types.Select("IsPublic = true")[0]["ExamTypeID"];
             Assert.False(service.SetExamType(pub, "改名"));
             Assert.False(service.DelExamType(pub));
+            // Its exams go with it.
+            Assert.True(service.ADDExam(1, own, name + "测验"));
             Assert.True(service.DelExamType(own));
+            Assert.DoesNotContain(name + "测验", Column(service.GetExam(1), "ExamName"));
         }
     }
 }

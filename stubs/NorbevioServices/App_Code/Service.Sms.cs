@@ -94,10 +94,22 @@ namespace NorbevioServices
             return Students(InClass(SectID, ClassID) + AtSchool + " AND IsOrder = false", "Studid:int", "Name");
         }
 
-        // To the parents of each student whose mobile is of a carrier in SendRange (1 China Mobile,
-        // 2 Unicom, 4 Telecom); the number of recipients.
+        // To the parents with the service open (IsOrder) of each student whose mobile is of a carrier in
+        // SendRange (1 China Mobile, 2 Unicom, 4 Telecom); the number of recipients.
         [WebMethod(EnableSession = true)]
         public int SendBatchSMSToStudent(int[] StudID, string Msg, int SendType, DateTime SendTime, int SendRange)
+        {
+            return this.ToParents(StudID, Msg, SendType, SendTime, SendRange, " AND IsOrder = true");
+        }
+
+        // The second-confirmation SMS (F_SendTwoOrder): it reaches the parents without the service too.
+        [WebMethod(EnableSession = true)]
+        public int SendBatchSMSToStudent_New(int[] StudID, string Msg, int SendType, DateTime SendTime, int SendRange, int IsTwoOrder)
+        {
+            return this.ToParents(StudID, Msg, SendType, SendTime, SendRange, "");
+        }
+
+        private int ToParents(int[] StudID, string Msg, int SendType, DateTime SendTime, int SendRange, string filter)
         {
             int me = this.MyID();
             int n = 0;
@@ -105,7 +117,7 @@ namespace NorbevioServices
             {
                 foreach (int id in StudID)
                 {
-                    DataRow s = Row("Student", "ID = " + id);
+                    DataRow s = Row("Student", "ID = " + id + filter);
                     if (s != null && Outbox(me, 1, id, (string)s["Name"], ParentMobile(s), Msg, SendType, SendTime, SendRange))
                     {
                         n++;
@@ -113,13 +125,6 @@ namespace NorbevioServices
                 }
             }
             return n;
-        }
-
-        // As SendBatchSMSToStudent; the second-confirmation SMS (F_SendTwoOrder).
-        [WebMethod(EnableSession = true)]
-        public int SendBatchSMSToStudent_New(int[] StudID, string Msg, int SendType, DateTime SendTime, int SendRange, int IsTwoOrder)
-        {
-            return this.SendBatchSMSToStudent(StudID, Msg, SendType, SendTime, SendRange);
         }
 
         [WebMethod(EnableSession = true)]

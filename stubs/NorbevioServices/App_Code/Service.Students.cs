@@ -270,7 +270,16 @@ namespace NorbevioServices
         [WebMethod(EnableSession = true)]
         public bool DelExamType(int ExamTypeID)
         {
-            return Delete("ExamType", "ExamTypeID = " + ExamTypeID + " AND IsPublic = false") > 0;
+            if (Delete("ExamType", "ExamTypeID = " + ExamTypeID + " AND IsPublic = false") == 0)
+            {
+                return false;
+            }
+            // The whole school's exams of that type go with it, with their courses and grades.
+            foreach (DataRow exam in Db.T("Exam").Select("ExamTypeID = " + ExamTypeID))
+            {
+                this.DelExam((int)exam["ExamID"]);
+            }
+            return true;
         }
 
         private static string InClass(int sectId, string classId)

@@ -90,11 +90,11 @@ namespace NorbevioServices
             }
         }
 
-        // True when another teacher already recharges that number.
+        // True when another teacher already recharges that number; an empty one (no number) is nobody's.
         [WebMethod(EnableSession = true)]
         public bool IsRechargeMobile(string mobile)
         {
-            return Row("Teacher", "RechargeMobile = " + Q(mobile) + " AND TeacherID <> " + this.Me()["TeacherID"]) != null;
+            return mobile != "" && Row("Teacher", "RechargeMobile = " + Q(mobile) + " AND TeacherID <> " + this.Me()["TeacherID"]) != null;
         }
 
         // TPFare -1: China Mobile's gifted credit waits for the teacher's answer.
