@@ -89,6 +89,39 @@ namespace Tests
             }
         }
 
+        // 定时发送: the message goes with the picked date and time and waits in the outbox as 定时待发.
+        [Fact]
+        public void StudPublicSMSSendsAtTheScheduledTime()
+        {
+            Login("zhangsan", "123456");
+            string text = "明早七点半到校集合" + DateTime.Now.Ticks % 100000;
+            using (F_StudPublicSMS form = new F_StudPublicSMS())
+            {
+                form.Show();
+                Application.DoEvents();
+                TreeView tree = Find<TreeView>(form, "tree_SendObj");
+                tree.SelectedNode = tree.Nodes[0].Nodes["1"];
+                tree.Nodes[0].Nodes["1"].Nodes["000"].Checked = true;
+                Find<CheckBox>(form, "chk_TimeToSend_swich").Checked = true;
+                Assert.True(Find<DateTimePicker>(form, "date_SendDate").Enabled);
+                Find<DateTimePicker>(form, "date_SendDate").Value = DateTime.Today.AddDays(1);
+                Find<MaskedTextBox>(form, "msktxt_SendTime").Text = "07:30";
+                Find<ComboBox>(form, "cmb_SendType").SelectedIndex = 0;
+                Enter(form, "txt_SmsBody", text);
+                // The status-bar label goes to the active F_Main: Xvfb without a window manager has none.
+                Exception label = Record.Exception(() => Click(form, "btn_Send_Click"));
+                Assert.True(label == null || label.InnerException is NullReferenceException);
+            }
+            DataRow[] sent = new DataRow[0];
+            for (DateTime until = DateTime.Now.AddSeconds(10); sent.Length < 2 && DateTime.Now < until; Application.DoEvents())
+            {
+                sent = PublicModule.norbevioService.GetStudentSmsResp().Tables[0].Select("短信内容 LIKE '" + text + "%'");
+            }
+            Assert.Equal(2, sent.Length);
+            Assert.All(sent, r => Assert.Equal(DateTime.Today.AddDays(1).AddHours(7.5), r["发送时间"]));
+            Assert.All(sent, r => Assert.Equal("定时待发", r["状态"]));
+        }
+
         [Fact]
         public void StudPublicSMSAddsEditsAndDeletesATemplate()
         {

@@ -209,13 +209,9 @@ namespace Tests
             {
                 save("http://localhost:18967/Service.asmx");
                 Assert.Equal("http://localhost:18967/Service.asmx", PublicModule.norbevioService.Url);
-                // Read back from the saved file: the address changed, the other settings kept.
-                object settings = typeof(F_Main).Assembly.GetType("lanradex.Properties.Settings").GetProperty("Default").GetValue(null);
-                settings.GetType().GetMethod("Reload").Invoke(settings, null);
-                using (F_NetworkConfig again = new F_NetworkConfig())
-                {
-                    Assert.Equal("http://localhost:18967/Service.asmx", again.Controls.Find("txt_ServerUrl", true)[0].Text);
-                }
+                // A fresh load, as at the next start, reads it back from the saved file; the other settings kept.
+                object settings = Activator.CreateInstance(typeof(F_Main).Assembly.GetType("lanradex.Properties.Settings"), true);
+                Assert.Equal("http://localhost:18967/Service.asmx", settings.GetType().GetProperty("lanradex_NorbevioWebService_Service").GetValue(settings));
                 Assert.NotEqual("", settings.GetType().GetProperty("NewsUrl").GetValue(settings));
             }
             finally

@@ -195,7 +195,7 @@ namespace lanradex
         {
             if (this.chk_TimeToSend_swich.Checked)
             {
-                this.date_SendDate.Text = this.CurrentDate;
+                this.date_SendDate.Value = Convert.ToDateTime(this.CurrentDate);
                 this.msktxt_SendTime.Text = CurrentTime;
                 this.date_SendDate.Enabled = true;
                 this.msktxt_SendTime.Enabled = true;

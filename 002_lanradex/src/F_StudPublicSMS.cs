@@ -207,7 +207,7 @@ namespace lanradex
             if (chk_TimeToSend_swich.Checked)
             {
                 // Prefills with the server date and time read at Load, not the current moment.
-                date_SendDate.Text = CurrentDate;
+                date_SendDate.Value = Convert.ToDateTime(CurrentDate);
                 msktxt_SendTime.Text = CurrentTime;
                 date_SendDate.Enabled = true;
                 msktxt_SendTime.Enabled = true;

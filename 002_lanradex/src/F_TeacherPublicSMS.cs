@@ -405,7 +405,7 @@ namespace lanradex
             {
                 // Prefills from CurrentDate and CurrentTime, which hold whatever was last
                 // assigned, either at load or at the last send.
-                date_SendDate.Text = CurrentDate;
+                date_SendDate.Value = Convert.ToDateTime(CurrentDate);
                 msktxt_SendTime.Text = CurrentTime;
                 date_SendDate.Enabled = true;
                 msktxt_SendTime.Enabled = true;
