@@ -471,6 +471,35 @@ namespace Tests
             });
         }
 
+        // A paste of three rows shows each row's first cell as copied: a row break's LF is not kept.
+        [Theory]
+        [InlineData(typeof(F_StudInfoImport), "btn_Paste_Click", "grid_DateView")]
+        [InlineData(typeof(F_StudGrade_Inport), "btn_Import_Click", "grid")]
+        [InlineData(typeof(F_ImportCrs), "btn_zt_Click", "grid")]
+        [InlineData(typeof(F_ForClasses), "btn_GetMemory_Click", "gridView3")]
+        public void PastedRowsShowTheirFirstCellsAsCopied(Type type, string handler, string grid)
+        {
+            Login("system", "admin");
+            Form form = (Form)(type.GetConstructor(Type.EmptyTypes) != null ? Activator.CreateInstance(type) : Activator.CreateInstance(type, 1));
+            try
+            {
+                Answering(form.Show);
+                if (form is F_ForClasses)
+                {
+                    // Its third tab takes the paste.
+                    Get<TabControl>(form, "Tab").SelectedIndex = 2;
+                }
+                Clipboard.SetText("陈晓明\t男\r\n林雨欣\t女\r\n黄子豪\t男\r\n");
+                Click(form, handler);
+                DataGridView view = Get<DataGridView>(form, grid);
+                Assert.Equal(new[] { "陈晓明", "林雨欣", "黄子豪" }, view.Rows.Cast<DataGridViewRow>().Take(3).Select(r => Convert.ToString(r.Cells[0].Value)));
+            }
+            finally
+            {
+                form.Dispose();
+            }
+        }
+
         [Fact]
         public void SubmittedRecordKeepsItsName()
         {

@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Drawing;
+using System.Linq;
 using System.Net;
 using System.Windows.Forms;
 using lanradex;
@@ -72,6 +73,32 @@ namespace Tests
                 Assert.Equal("育才学校", Find<TextBox>(form, "txt_SchoolName").Text);
                 Enter(form, "txt_SchoolMaster", master);
                 Assert.Equal(0, Click(form, "btn_SaveSchool_Click"));
+            }
+        }
+
+        // Opened from F_Main, a save tells of its success on F_Main's tray icon, with no message box.
+        [Fact]
+        public void SaveShowsItsTipOnTheMainWindowsIcon()
+        {
+            Login("system", "admin");
+            F_Main main = new F_Main();
+            try
+            {
+                Answering(main.Show);
+                Call(main, "Menu_SystemConfig_Click", main, EventArgs.Empty);
+                F_SystemConfig form = main.f_SystemConfig;
+                Find<TabControl>(form, "tabctl_SystemConfig").SelectedTab = Find<TabPage>(form, "tabpag_School");
+                Application.DoEvents();
+                Assert.Equal(0, Click(form, "btn_SaveSchool_Click"));
+            }
+            finally
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f is F_ppform).ToList())
+                {
+                    f.Dispose();
+                }
+                main.icon_TipIcon.Dispose();
+                main.Dispose();
             }
         }
 

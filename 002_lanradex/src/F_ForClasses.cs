@@ -1446,11 +1446,10 @@ namespace lanradex
 						// characters before the end, i+1 is always inside str.
 						if(i<StrLen)
 						{
-							// The LF itself is not consumed. On the next pass it falls into the
-							// append branch and becomes the first character of the new row's first
-							// cell. Values read back from these cells are trimmed before use.
+							// The LF is consumed, or it would lead the new row's first cell.
 							if(Convert.ToString((int)Convert.ToChar(str.Substring(i+1,1)))=="10")
 							{
+								i=i+1;
 								gridView3.Rows.Add();
 								Rows=Rows+1;
 								Cols=1;

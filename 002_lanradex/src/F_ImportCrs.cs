@@ -251,6 +251,8 @@ namespace lanradex
                         {
                             if (Convert.ToString((int)Convert.ToChar(RawStr.Substring(i + 1, 1))) == "10")
                             {//回车换行符(0D0A)[13 10]
+                                // The LF is skipped, or it would lead the new row's first cell.
+                                i += 1;
                                 grid.Rows.Add();
                                 Addrs += 1;
                                 curCell = 1;

@@ -527,11 +527,10 @@ namespace lanradex
                     str1 = Convert.ToString((int)Convert.ToChar(str.Substring(i, 1)));
                     if (str1 == "13")//回行
                     {
-                        // A new row starts only on CR followed by LF. The LF itself is not
-                        // skipped; it is appended to the first cell of the new row, and the Trim
-                        // calls in save remove it.
+                        // A new row starts only on CR followed by LF, and that LF is skipped.
                         if (i < strLength && Convert.ToString((int)Convert.ToChar(str.Substring(i + 1, 1))) == "10")
                         {
+                            i++;
                             grid.Rows.Add();
                             n++;
                             m = 1;

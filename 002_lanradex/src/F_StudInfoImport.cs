@@ -176,11 +176,12 @@ namespace lanradex
 
                     if (str == "13")
                     {
-                        // A CR starts a new row only when an LF follows it. A lone CR is dropped.
-                        // Since istrTemp is the length minus 2, i + 1 always stays inside the
-                        // string.
+                        // A CR starts a new row only when an LF follows it, and that LF is skipped.
+                        // A lone CR is dropped. Since istrTemp is the length minus 2, i + 1 always
+                        // stays inside the string.
                         if (((i < istrTemp) && (Convert.ToString((int)Convert.ToChar(strTemp.Substring(i + 1, 1))) == "10")))
                         {
+                            i = i + 1;
                             grid_DateView.Rows.Add();
                             irow = irow + 1;
                             icol = 1;
@@ -190,9 +191,7 @@ namespace lanradex
                     }
                     else if (str != "9" && str != "13")
                     {
-                        // Every character other than tab and CR is appended to the current cell,
-                        // including the LF that follows a row break. The Trim calls in btn_Save
-                        // strip that leading LF before values are sent.
+                        // Every other character but tab is appended to the current cell.
                         grid_DateView.Rows[irow].Cells[icol - 1].Value = grid_DateView.Rows[irow].Cells[icol - 1].Value + strTemp.Substring(i, 1);
                     }
                     else if (str == "9")
