@@ -140,6 +140,19 @@ namespace Tests
             return (DataTable)((DevExpress.XtraGrid.GridControl)form.Controls.Find("grid_attList_Control", true)[0]).DataSource;
         }
 
+        // 本周 and 上周 run from Monday to Sunday, a Sunday being its week's last day.
+        [Theory]
+        [InlineData("2026-12-13", "2026-12-07", "2026-12-13")]
+        [InlineData("2026-12-16", "2026-12-14", "2026-12-20")]
+        public void WeekRunsFromMondayToSunday(string day, string monday, string sunday)
+        {
+            using (F_StudCheckInAndOut form = Open<F_StudCheckInAndOut>())
+            {
+                Assert.Equal(monday, Call(form, "getWeekMonday", DateTime.Parse(day), "yyyy-MM-dd"));
+                Assert.Equal(sunday, Call(form, "getWeekSunday", DateTime.Parse(day), "yyyy-MM-dd"));
+            }
+        }
+
         [Fact]
         public void TodaysAttendanceOfTheClass()
         {

@@ -125,11 +125,25 @@ namespace Tests
                 Assert.Equal("13826601122", Get<DataGridView>(form, "grid_Omobile").Rows[0].Cells[0].Value);
                 Pick(form, "林雨欣");
                 Assert.Equal("2012-07-02", Get<DateTimePicker>(form, "date_Birthday").Value.ToString("yyyy-MM-dd"));
-                Call(form, "grid_StudentList_KeyDown", form, new KeyEventArgs(Keys.Down));
-                Assert.Equal("黄子豪", Text(form, "txt_Name"));
                 tree.SelectedNode = tree.Nodes[0].Nodes[1];
                 Assert.Equal("刘思琪", Text(form, "txt_Name"));
                 Assert.Equal("2班(实验班)", Text(form, "cmb_Classid"));
+            });
+        }
+
+        // ↓ from the first student: the grid moves the row, and the record shown is the highlighted row's.
+        [Fact]
+        public void ArrowDownShowsTheNextStudentsRecord()
+        {
+            WithForm(form =>
+            {
+                DataGridView grid = Get<DataGridView>(form, "grid_StudentList");
+                grid.Focus();
+                typeof(DataGridView).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { new KeyEventArgs(Keys.Down) });
+                Application.DoEvents();
+                Assert.Equal(1, grid.CurrentRow.Index);
+                Assert.True(grid.Rows[1].Selected);
+                Assert.Equal("林雨欣", Text(form, "txt_Name"));
             });
         }
 
@@ -466,6 +480,38 @@ namespace Tests
                     {
                         Server.DeleteStudent(Server.SeachStudent(1, "000", name));
                     }
+                    PublicModule.SetCoulName("");
+                }
+            });
+        }
+
+        // A row without 姓名 stops the import, its cell is marked yellow and the grid is drawn again.
+        [Fact]
+        public void ImportShowsANamelessRowYellow()
+        {
+            WithForm(form =>
+            {
+                Click(form, "tbtn_DataImport_Click");
+                F_StudInfoImport import = form.f_StudInfoImport;
+                try
+                {
+                    Clipboard.SetText("\t男\r\n");
+                    Click(import, "btn_Paste_Click");
+                    DataGridView grid = Get<DataGridView>(import, "grid_DateView");
+                    grid.Columns[0].Name = "姓名";
+                    grid.Columns[1].Name = "性别";
+                    ((ComboBox)import.Controls.Find("cmb_Class", true)[0]).SelectedIndex = 1;
+                    Pump();
+                    int painted = 0;
+                    grid.Paint += delegate { painted++; };
+                    WithMain(import, () => Assert.Equal(0, Click(import, "btn_Save_Click")));
+                    Pump();
+                    Assert.Equal(Color.Gold, grid.Rows[0].Cells[0].Style.BackColor);
+                    Assert.True(painted > 0);
+                    Answering(import.Close);
+                }
+                finally
+                {
                     PublicModule.SetCoulName("");
                 }
             });

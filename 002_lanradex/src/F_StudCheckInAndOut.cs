@@ -967,13 +967,13 @@ namespace lanradex
 		#region 开始结束时间
 		#region GetMonday
 		/// <summary>
-		/// Offset is 1 minus DayOfWeek, with Sunday counted as 0 by .NET. For a Wednesday (3) the
+		/// Offset is 1 minus DayOfWeek, with Sunday counted as the 7th day. For a Wednesday (3) the
 		/// offset is -2, which lands on that week's Monday. The time part of the format string is
 		/// copied as literal text.
 		/// </summary>
 		private string getWeekMonday(System.DateTime dw, string timeFormateStr)
 		{
-			int dwInt = Convert.ToInt32(dw.DayOfWeek);
+			int dwInt = dw.DayOfWeek == DayOfWeek.Sunday ? 7 : Convert.ToInt32(dw.DayOfWeek);
 			int Delete = -1 * dwInt + 1;
 			string str;
 			System.DateTime System_DateTime = dw.AddDays(Delete);
@@ -988,9 +988,9 @@ namespace lanradex
 		/// </summary>
 		private string getWeekSunday(System.DateTime dw, string timeFormateStr)
 		{
-			// Offset is 7 minus DayOfWeek. For a Wednesday (3) the offset is +4, which lands on
-			// the Sunday of the same week.
-			int dwInt = Convert.ToInt32(dw.DayOfWeek);
+			// Offset is 7 minus DayOfWeek, Sunday counted as 7. For a Wednesday (3) the offset is
+			// +4, which lands on the Sunday of the same week.
+			int dwInt = dw.DayOfWeek == DayOfWeek.Sunday ? 7 : Convert.ToInt32(dw.DayOfWeek);
 			int Delete = 7 - dwInt;
 			string str;
 			System.DateTime System_DateTime = dw.AddDays(Delete);

@@ -922,17 +922,11 @@ namespace lanradex
         /// </summary>
         private void grid_StudentList_KeyDown(object sender, KeyEventArgs e)
         {
-            if (grid_StudentList.CurrentRow == null || (e.KeyCode != Keys.Up && e.KeyCode != Keys.Down))
+            if (e.KeyCode == Keys.Up || e.KeyCode == Keys.Down)
             {
-                return;
+                // The grid moves the row after this event: the record follows once it has.
+                this.BeginInvoke(new MethodInvoker(Contorls_Refresh));
             }
-            int row = grid_StudentList.CurrentRow.Index + (e.KeyCode == Keys.Down ? 1 : -1);
-            if (row >= 0 && row < grid_StudentList.Rows.Count)
-            {
-                grid_StudentList.CurrentCell = grid_StudentList.Rows[row].Cells["StudName"];
-            }
-            e.Handled = true;
-            Contorls_Refresh();
         }
 
         /// <summary>

@@ -472,6 +472,8 @@ namespace lanradex
                 // Any blank name stops the whole run before any row is sent.
                 if (bcheck)
                 {
+                    // Mono does not repaint the grid for a style change alone.
+                    grid_DateView.Invalidate();
                     f_Main.icon_TipIcon.ShowBalloonTip(8000, "校讯通提示", "内容格式有错，请检查黄色单元格并修改后再尝试导入。" + strType + strIndex, ToolTipIcon.Info);
                     return;
                 }
