@@ -191,7 +191,7 @@ namespace lanradex
                     }
                     else if (str != "9" && str != "13")
                     {
-                        // Every other character but tab is appended to the current cell.
+                        // Every character but tab and CR is appended to the current cell.
                         grid_DateView.Rows[irow].Cells[icol - 1].Value = grid_DateView.Rows[irow].Cells[icol - 1].Value + strTemp.Substring(i, 1);
                     }
                     else if (str == "9")
