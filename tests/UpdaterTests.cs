@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Reflection;
 using System.Windows.Forms;
 using System.Xml;
 using UpdateDownload;
@@ -8,12 +7,13 @@ using Xunit;
 
 namespace Tests
 {
-    public class UpdaterTests
+    public class UpdaterTests : Ui
     {
         private const string Notes = "UpdateNotes.txt";
 
-        // Runs the update as Program.Main does, in a scratch folder holding the given Version.xml.
-        private static XmlDocument Update(string files)
+        // Runs the update as Program.Main does, in a scratch folder holding the given Version.xml;
+        // downloads tells whether the server's two files are due.
+        private static XmlDocument Update(string files, bool downloads = true)
         {
             string dir = Path.Combine(Path.GetTempPath(), "upd_" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
@@ -26,7 +26,7 @@ namespace Tests
                 using (DownLoad form = new DownLoad())
                 {
                     form.Show();
-                    typeof(DownLoad).GetMethod("DownLoad_Activated", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, EventArgs.Empty });
+                    Assert.Equal(0, Answering(() => Call(form, "DownLoad_Activated", form, EventArgs.Empty)));
                     Button next = (Button)form.Controls.Find("button1", true)[0];
                     DateTime until = DateTime.Now.AddSeconds(30);
                     while (!next.Enabled && DateTime.Now < until)
@@ -34,8 +34,12 @@ namespace Tests
                         Application.DoEvents();
                     }
                     Assert.True(next.Enabled);
-                    Assert.True(File.Exists(Notes));
-                    Assert.True(File.Exists("Help.txt"));
+                    Assert.Equal(downloads, File.Exists(Notes));
+                    Assert.Equal(downloads, File.Exists("Help.txt"));
+                }
+                if (!downloads)
+                {
+                    return null;
                 }
                 XmlDocument xDoc = new XmlDocument();
                 xDoc.Load("Version.xml");
@@ -62,6 +66,12 @@ namespace Tests
         {
             XmlDocument xDoc = Update("");
             Assert.Equal(2, xDoc.SelectNodes("DataRoot/FileDateRoot/uFile").Count);
+        }
+
+        [Fact]
+        public void NothingDueStillEnablesNext()
+        {
+            Update("<uFile><SourceFile>UpdateNotes.txt</SourceFile><DestFile>UpdateNotes.txt</DestFile><EditNum>2</EditNum></uFile><uFile><SourceFile>Help.txt</SourceFile><DestFile>Help.txt</DestFile><EditNum>1</EditNum></uFile>", false);
         }
     }
 }

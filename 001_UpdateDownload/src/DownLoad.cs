@@ -198,6 +198,12 @@ namespace UpdateDownload
                     v[i, 2] = root.ChildNodes[i].ChildNodes[2].InnerText;
                 }
                 downloadLists = (string[])downLoadArray.ToArray(typeof(string));
+                if (downloadLists.Length == 0)
+                {
+                    DownInfo.Text = "下载完成!";
+                    button1.Enabled = true;
+                    return;
+                }
                 DownFile(v[int.Parse(downloadLists[R]), 0], v[int.Parse(downloadLists[R]), 1]);
             }
             catch (Exception ex)
