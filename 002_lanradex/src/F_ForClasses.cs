@@ -1007,14 +1007,19 @@ namespace lanradex
 				{
 					if(grid_StudList.Rows[i].Cells["CHKBox"].Value.ToString()=="1")
 					{
-						// A ticked row without a target is reported as a failure. A false result
-						// from SetForClasses is neither logged nor reported.
+						// A ticked row without a target is reported as a failure, and so is a
+						// false result from SetForClasses.
 						if(grid_StudList.Rows[i].Cells["TargetClassID"].Value!=null && grid_StudList.Rows[i].Cells["TargetClassID"].Value.ToString()!="")
 						{
 							if(PublicModule.norbevioService.SetForClasses(sectid,grid_StudList.Rows[i].Cells["TargetClassID"].Value.ToString(),int.Parse(grid_StudList.Rows[i].Cells["StudID"].Value.ToString())))
 							{
 								this.str+=grid_StudList.Rows[i].Cells["ClassName"].Value.ToString()+"\t"+grid_StudList.Rows[i].Cells["TargetClassName"].Value.ToString()+"\t"+grid_StudList.Rows[i].Cells["StudName"].Value.ToString().Trim()+"\t"+System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss")+"\t\n";
-							};
+							}
+							else
+							{
+								ss+=grid_StudList.Rows[i].Cells["StudName"].Value.ToString()+",";
+								b=true;
+							}
 						}
 						else
 						{
@@ -1029,8 +1034,9 @@ namespace lanradex
 				{
 					MessageBox.Show(ss+"等人调班失败,\u007F可能没有设置班级.","提示");
 				}
-				// The balloon is shown even when some rows failed.
-				f_Main.icon_TipIcon.ShowBalloonTip(8000,"校讯通提示","保存成功",ToolTipIcon.Info);
+				// The balloon is shown only when no row failed.
+				else
+					f_Main.icon_TipIcon.ShowBalloonTip(8000,"校讯通提示","保存成功",ToolTipIcon.Info);
 				// Reloading clears every target and tick.
 				GetStudList(sectid,itm.Value.ToString());
 			}
@@ -1385,6 +1391,7 @@ namespace lanradex
 				proBar_2.Minimum=0;
 				proBar_2.Value=0;
 				proBar_2.Visible=true;
+				string ss="";
 				for(int i=0;i<grid_StudList_2.Rows.Count;i++)
 				{
 					if(grid_StudList_2.Rows[i].Cells["ChkBox_2"].Value.ToString()=="1")
@@ -1392,12 +1399,22 @@ namespace lanradex
 						if(PublicModule.norbevioService.SetForClasses(sectid,itm1.Value.ToString().Trim(),int.Parse(grid_StudList_2.Rows[i].Cells["StudID_2"].Value.ToString())))
 						{
 							this.str+=grid_StudList_2.Rows[i].Cells["ClassName_2"].Value.ToString()+"\t"+itm1.Text.Trim()+"\t"+grid_StudList_2.Rows[i].Cells["StudName_2"].Value.ToString().Trim()+"\t"+System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss")+"\t\n";
-						};
+						}
+						else
+						{
+							ss+=grid_StudList_2.Rows[i].Cells["StudName_2"].Value.ToString()+",";
+						}
 					}
 					proBar_2.Value=proBar_2.Value+1;
 				}
 				proBar_2.Visible=false;
-				f_Main.icon_TipIcon.ShowBalloonTip(8000,"校讯通提示","保存成功",ToolTipIcon.Info);
+				// As on the first tab, the balloon is shown only when no row failed.
+				if(ss!="")
+				{
+					MessageBox.Show(ss+"等人调班失败.","提示");
+				}
+				else
+					f_Main.icon_TipIcon.ShowBalloonTip(8000,"校讯通提示","保存成功",ToolTipIcon.Info);
 				GetStudList_2(sectid,itm2.Value.ToString());
 			}
 			catch(Exception ee)
@@ -1689,18 +1706,20 @@ namespace lanradex
 					}
 					string strClassID="";
 					int StudID=0;
+					int classNo=0;
 					ArrayList arl=new ArrayList();
 					//导入的数据在全年级里查找
 					for(int i=0;i<gridView3.Rows.Count;i++)
 					{
 						Application.DoEvents();
-						if(gridView3.Rows[i].Cells["姓名"].Style.BackColor!=Color.Yellow)
+						if(gridView3.Rows[i].Cells["姓名"].Style.BackColor!=Color.Yellow
+							&& int.TryParse(Convert.ToString(gridView3.Rows[i].Cells["现班级"].Value).Trim(),out classNo))
 						{
 							// Cells are looked up by column name. They resolve only while columns
 							// named "现班级" and "姓名" exist, either from the defaults or as set
-							// through cmb_Keys. A class value that is not an integer throws here.
-							// The catch then shows a message, and moves already made stay made.
-							strClassID=ToClassID(Int32.Parse(gridView3.Rows[i].Cells["现班级"].Value.ToString().Trim()));
+							// through cmb_Keys. A row whose class value is not an integer is
+							// skipped and stays in the grid.
+							strClassID=ToClassID(classNo);
 							// The empty class argument searches the whole grade. Only a positive
 							// result is treated as a match. Zero or less leaves the row in the
 							// grid.
