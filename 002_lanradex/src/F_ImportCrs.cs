@@ -352,15 +352,19 @@ namespace lanradex
                     string ClassID = "";//班级.
                     int TeacherID = 0;//教师姓名.int
                     int CourseID = 0;//科目.int
+                    int classNo = 0;
                     ArrayList exarray = new ArrayList();
                     for (int i = 0; i < grid.Rows.Count; i++)
                     {
                         // Lets the progress bar repaint between the synchronous web service calls.
                         Application.DoEvents();
                         // Rows with a yellow name cell are skipped and stay in the grid.
-                        if (grid.Rows[i].Cells["crs_teacherid"].Style.BackColor != Color.Yellow)
+                        if (grid.Rows[i].Cells["crs_teacherid"].Style.BackColor != Color.Yellow
+                            && int.TryParse(Convert.ToString(grid.Rows[i].Cells["crs_classid"].Value).Trim(), out classNo)
+                            && grid.Rows[i].Cells["crs_teacherid"].Value != null
+                            && grid.Rows[i].Cells["crs_coursename"].Value != null)
                         {
-                            ClassID = ToClassID(int.Parse(grid.Rows[i].Cells["crs_classid"].Value.ToString().Trim()));
+                            ClassID = ToClassID(classNo);
                             TeacherID = PublicModule.norbevioService.GetTeacherDetail_SearchKeys("姓名", grid.Rows[i].Cells["crs_teacherid"].Value.ToString().Trim().Replace(" ", "")).id;
                             CourseID = PublicModule.norbevioService.GetCourseID(grid.Rows[i].Cells["crs_coursename"].Value.ToString().Trim().Replace(" ", ""));//科目
                             //执行保存操作
@@ -401,6 +405,7 @@ namespace lanradex
                 catch (Exception coer)
                 {
                     MessageBox.Show(coer.Message, "提示");
+                    this.probar.Visible = false;
                 }
                 this.Cursor = Cursors.Default;
             }
