@@ -98,6 +98,27 @@ namespace Tests
             }
         }
 
+        // The ten-minute session check logs an unreachable server instead of failing.
+        [Fact]
+        public void SessionCheckLogsAnUnreachableServer()
+        {
+            Login("zhangsan", "123456");
+            string url = Server.Url;
+            Server.Url = "http://127.0.0.1:1/Service.asmx";
+            try
+            {
+                using (F_Main main = new F_Main())
+                {
+                    Call(main, "CheckSession_Tick", main, EventArgs.Empty);
+                }
+            }
+            finally
+            {
+                Server.Url = url;
+            }
+            Assert.Contains("WebException", File.ReadAllText(Application.ExecutablePath + "_ErrorLog.txt"));
+        }
+
         [Fact]
         public void ChangePasswordThenLogInWithTheNewOne()
         {

@@ -182,7 +182,7 @@ namespace lanradex
         {
             // Activated fires whenever the main window gains focus. The start form is created only
             // when absent, and the forward-to-mobile check mark is synced from Sir at that point.
-            if ((this.f_StartForm == null) || this.f_StartForm.Disposing)
+            if ((this.f_StartForm == null) || this.f_StartForm.IsDisposed)
             {
                 this.f_StartForm = new F_StartForm();
                 this.f_StartForm.MdiParent = this;
@@ -632,8 +632,8 @@ namespace lanradex
         // 定期检查Session
         private void CheckSession_Tick(object sender, EventArgs e)
         {
-            // Runs every 600000 ms, which is 10 minutes. A false result and a SoapException are
-            // written to the log. Other exception types leave the Tick handler uncaught.
+            // Runs every 600000 ms, which is 10 minutes. A false result, a SoapException and a
+            // WebException are written to the log. Other exception types leave the Tick handler uncaught.
             try
             {
                 bool result = PublicModule.norbevioService.CheckOnline(PublicModule.Sir.id, PublicModule.Sir.password.Trim());
@@ -644,6 +644,11 @@ namespace lanradex
                 }
             }
             catch (SoapException ex) // 服务器连接失败
+            {
+                string errtxt = DateTime.Now.ToString() + ex.ToString() + "\r\n";
+                this.setErrorLog(errtxt);
+            }
+            catch (System.Net.WebException ex)
             {
                 string errtxt = DateTime.Now.ToString() + ex.ToString() + "\r\n";
                 this.setErrorLog(errtxt);
@@ -769,8 +774,8 @@ namespace lanradex
         {
             this.Cursor = Cursors.AppStarting;
             // Reloads the teacher, department name and permission value from the server, then sets
-            // each entry both ways. The CheckTeaching exception used in F_Main_Load is not applied
-            // here, and 学籍管理 and the safety-platform button are not re-enabled or re-hidden.
+            // each entry both ways. The CheckTeaching exception used in F_Main_Load also applies
+            // here, but 学籍管理 and the safety-platform button are not re-enabled or re-hidden.
             PublicModule.Sir = PublicModule.norbevioService.GetCurrentTeacher();
             DataSet dsDeptView = PublicModule.norbevioService.GetDeptView(PublicModule.Sir.deptID);
             // Needs at least one row in the first table. An empty result throws before any menu is
@@ -793,7 +798,8 @@ namespace lanradex
                 this.tbtn_StudInfo.Enabled = false;
             }
             //学生群发短信
-            if (!PublicModule.CheckPViewValue(32768))
+            bool isTeaching = PublicModule.norbevioService.CheckTeaching(PublicModule.Sir.id);
+            if (!isTeaching && !PublicModule.CheckPViewValue(32768))
             {
                 this.Menu_StudPublicSMS.Enabled = false;
                 this.tbtn_StudPublicSMS.Enabled = false;
@@ -804,7 +810,7 @@ namespace lanradex
                 this.tbtn_StudPublicSMS.Enabled = true;
             }
             //学生个性评语
-            if (!PublicModule.CheckPViewValue(16384))
+            if (!isTeaching && !PublicModule.CheckPViewValue(16384))
             {
                 this.Menu_StudPersonalSMS.Enabled = false;
                 this.tbtn_StudPersonalSMS.Enabled = false;
@@ -816,7 +822,7 @@ namespace lanradex
                 this.tbtn_StudPersonalSMS.Enabled = true;
             }
             //教师群发短信
-            if (!PublicModule.CheckPViewValue(65536))
+            if (!isTeaching && !PublicModule.CheckPViewValue(65536))
             {
                 this.Menu_TeacherPublicSMS.Enabled = false;
                 this.tbtn_TeacherPublicSMS.Enabled = false;
@@ -866,8 +872,8 @@ namespace lanradex
         {
 
             // The report form is top-level, not an MDI child. Its CloseSafeReport event disposes
-            // it and clears the field, so the next click builds a new one.
-            if (this.f_safeReport == null || this.f_safeReport.Disposing)
+            // it, so the next click builds a new one.
+            if (this.f_safeReport == null || this.f_safeReport.IsDisposed)
             {
                 this.f_safeReport = new F_safeReport();
                 this.f_safeReport.CloseSafeReport += new EventHandler(this.f_safeReport_CloseSafeReport);

@@ -5,8 +5,8 @@ using System.Windows.Forms;
 namespace lanradex
 {
     /// <summary>
-    /// 安全平台 (only for the "system" login): a top-level window. F_Main disposes it and clears its
-    /// field on CloseSafeReport, so the next click builds a new one.
+    /// 安全平台 (only for the "system" login): a top-level window. F_Main disposes it on
+    /// CloseSafeReport, so the next click builds a new one.
     /// </summary>
     public class F_safeReport : Form
     {
