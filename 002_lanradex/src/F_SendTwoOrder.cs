@@ -298,7 +298,17 @@ namespace lanradex
             {
                 // Scheduled sends combine the picker's text and the masked time text. Otherwise
                 // the server's current time is used.
-                stime = Convert.ToDateTime(this.date_SendDate.Text + " " + this.msktxt_SendTime.Text);
+                try
+                {
+                    stime = Convert.ToDateTime(this.date_SendDate.Text + " " + this.msktxt_SendTime.Text);
+                }
+                catch (FormatException)
+                {
+                    MessageBox.Show("定时发送的日期或时间无效,请重新输入.", "定时发送", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    this.ProgressPanel.Visible = false;
+                    EnableControls(true);
+                    return;
+                }
             }
             else
             {
@@ -353,23 +363,25 @@ namespace lanradex
                     }
                     
                     this.chk_TimeToSend_swich.Checked = false;
-                    F_Main fm = (F_Main)Form.ActiveForm;
-                    // This relies on the main form being the active form. Any exception here is
-                    // swallowed, so the label removal, control re-enabling and balloon are skipped
-                    // together.
-                    fm.statusBar.Items.Remove(fm.statusBar.Items["SendBatchSMSstatesLab" + CurrentDate + CurrentTime]);
                     ///设置关闭等待
                     this.ProgressPanel.Visible = false;
                     EnableControls(true);
-                    F_Main fm1 = (F_Main)Form.ActiveForm;
-                    if (e != null)
+                    F_Main fm = Application.OpenForms.OfType<F_Main>().FirstOrDefault();
+                    // This looks up the open main form. Any exception here is swallowed, so the
+                    // label removal and balloon are skipped together.
+                    fm.statusBar.Items.Remove(fm.statusBar.Items["SendBatchSMSstatesLab" + CurrentDate + CurrentTime]);
+                    if (e != null && e.Error != null)
+                    {
+                        fm.icon_TipIcon.ShowBalloonTip(5, "校讯通提示", "群发短信发送失败,可能网络太繁忙或网络中断.", ToolTipIcon.Error);
+                    }
+                    else if (e != null && !e.Cancelled)
                     {
                         // e.Result is shown to the user as the number of students sent to.
-                        fm1.icon_TipIcon.ShowBalloonTip(5, "校讯通提示", "群发短信发送完毕,共发送 " + e.Result.ToString() + " 人", ToolTipIcon.Info);
+                        fm.icon_TipIcon.ShowBalloonTip(5, "校讯通提示", "群发短信发送完毕,共发送 " + e.Result.ToString() + " 人", ToolTipIcon.Info);
                     }
                     else
                     {
-                        fm1.icon_TipIcon.ShowBalloonTip(5, "校讯通提示", "群发短信发送完毕", ToolTipIcon.Info);
+                        fm.icon_TipIcon.ShowBalloonTip(5, "校讯通提示", "群发短信发送完毕", ToolTipIcon.Info);
                     }
                 }
                 catch
