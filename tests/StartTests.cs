@@ -78,6 +78,15 @@ namespace Tests
                     notice |= f is F_ppform;
                 }
                 Assert.True(notice);
+                // Sorted by a header, a row still shows and replies to its own message.
+                DataGridView grid = main.f_StartForm.grid_SMSUpView;
+                grid.Sort(grid.Columns["TRecvID"], System.ComponentModel.ListSortDirection.Descending);
+                string id = grid.Rows[0].Cells["TRecvID"].Value.ToString();
+                DataRow message = F_StartForm.RecvDs.Tables[0].Select("TRecvID = " + id)[0];
+                Call(main.f_StartForm, "grid_SMSUpView_RowEnter", grid, new DataGridViewCellEventArgs(0, 0));
+                Assert.Equal(message["Msg"].ToString(), Find<TextBox>(main.f_StartForm, "txt_SMSUpContent").Text);
+                Call(main.f_StartForm, "grid_SMSUpView_CellContentDoubleClick", grid, new DataGridViewCellEventArgs(0, 0));
+                Assert.Equal(id, F_StartForm.RecvDs.Tables[0].Rows[F_StartForm.RowsIndex]["TRecvID"].ToString());
             }
             finally
             {
@@ -89,7 +98,7 @@ namespace Tests
                 }
                 foreach (Form f in open)
                 {
-                    if (f is F_ppform)
+                    if (f is F_ppform || f is F_ReplySMS)
                     {
                         f.Dispose();
                     }

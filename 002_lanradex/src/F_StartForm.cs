@@ -688,14 +688,26 @@ namespace lanradex
             {
                 if (RecvDs.Tables[0].Rows.Count > 0)
                 {
-                    // The message body is looked up by grid row index, so this depends on grid and
-                    // table rows staying in the same order.
-                    txt_SMSUpContent.Text = RecvDs.Tables[0].Rows[e.RowIndex]["Msg"].ToString();
+                    txt_SMSUpContent.Text = RecvDs.Tables[0].Rows[RecvRowIndex(e.RowIndex)]["Msg"].ToString();
                 }
             }
             catch
             {
             }
+        }
+
+        // The grid can be sorted by its headers, so a grid row finds its RecvDs row by TRecvID.
+        private int RecvRowIndex(int gridRowIndex)
+        {
+            string id = Convert.ToString(grid_SMSUpView.Rows[gridRowIndex].Cells["TRecvID"].Value);
+            for (int i = 0; i < RecvDs.Tables[0].Rows.Count; i++)
+            {
+                if (RecvDs.Tables[0].Rows[i]["TRecvID"].ToString().Trim() == id)
+                {
+                    return i;
+                }
+            }
+            return gridRowIndex;
         }
 
         /// <summary>
@@ -811,7 +823,7 @@ namespace lanradex
                     f_ReplySMS.UpdateTeacherRecv += new EventHandler(f_ReplySMS_UpdateTeacherRecv);
                     // Static, and set before Show, so the chosen row is in place before the reply
                     // window appears.
-                    RowsIndex = grid_SMSUpView.CurrentCell.RowIndex;
+                    RowsIndex = RecvRowIndex(grid_SMSUpView.CurrentCell.RowIndex);
                     f_ReplySMS.Show();
                 }
             }
@@ -825,7 +837,7 @@ namespace lanradex
                 {
                     f_ReplySMS = new F_ReplySMS();
                     f_ReplySMS.UpdateTeacherRecv += new EventHandler(f_ReplySMS_UpdateTeacherRecv);
-                    RowsIndex = e.RowIndex;
+                    RowsIndex = RecvRowIndex(e.RowIndex);
                     f_ReplySMS.Show();
                 }
             }
