@@ -681,11 +681,11 @@ namespace lanradex
                 {
                     for (int j = 0; j < grid.Columns.Count; j++)
                     {
-                        // Scanning a row stops at the first unnamed column. Cells to its right are
-                        // neither checked nor filled with 0.
+                        // Unnamed columns are skipped. Cells in them are neither checked nor
+                        // filled with 0.
                         if (grid.Columns[j].Name == "")
                         {
-                            break;
+                            continue;
                         }
                         grid.Rows[i].Cells[j].Style.BackColor = Color.White;
                         if (radio_1.Checked)//姓名
