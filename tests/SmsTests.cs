@@ -111,6 +111,12 @@ namespace Tests
                 // The status-bar label goes to the active F_Main: Xvfb without a window manager has none.
                 Exception label = Record.Exception(() => Click(form, "btn_Send_Click"));
                 Assert.True(label == null || label.InnerException is NullReferenceException);
+                // The send's end enables the form again, though F_Main is not the active window.
+                Button send = Find<Button>(form, "btn_Send");
+                for (DateTime until = DateTime.Now.AddSeconds(10); !send.Enabled && DateTime.Now < until; Application.DoEvents())
+                {
+                }
+                Assert.True(send.Enabled);
             }
             DataRow[] sent = new DataRow[0];
             for (DateTime until = DateTime.Now.AddSeconds(10); sent.Length < 2 && DateTime.Now < until; Application.DoEvents())

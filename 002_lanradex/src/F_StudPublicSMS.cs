@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace lanradex
@@ -340,6 +341,7 @@ namespace lanradex
                 chk_TimeToSend_swich.Checked = false;
                 ProgressPanel.Visible = false;
                 EnableControls(true);
+                return;
             }
             //设定签名
             string sign = cmb_AutoSign.SelectedItem.ToString();
@@ -354,7 +356,17 @@ namespace lanradex
             if (chk_TimeToSend_swich.Checked)
             {
                 //传入指定的日期
-                SendTime = Convert.ToDateTime(date_SendDate.Text + " " + msktxt_SendTime.Text);
+                try
+                {
+                    SendTime = Convert.ToDateTime(date_SendDate.Text + " " + msktxt_SendTime.Text);
+                }
+                catch (FormatException)
+                {
+                    MessageBox.Show("定时发送的日期或时间无效,请重新输入.", "定时发送", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    ProgressPanel.Visible = false;
+                    EnableControls(true);
+                    return;
+                }
             }
             else
             {
@@ -410,17 +422,20 @@ namespace lanradex
                     if (!this.Visible) this.Visible = true;
 
                     chk_TimeToSend_swich.Checked = false;
-                    F_Main f = (F_Main)ActiveForm;
+                    F_Main f = Application.OpenForms.OfType<F_Main>().FirstOrDefault();
                     // Same key as the label added in SendSMS_ToStudent.
-                    f.statusBar.Items.Remove(f.statusBar.Items["SendBatchSMSstatesLab" + CurrentDate + CurrentTime]);
+                    if (f != null)
+                        f.statusBar.Items.Remove(f.statusBar.Items["SendBatchSMSstatesLab" + CurrentDate + CurrentTime]);
                     ProgressPanel.Visible = false;
                     // Only place that re-enables btn_Send after a send has started.
                     EnableControls(true);
 
-                    F_Main f2 = (F_Main)ActiveForm;
-                    if (e!=null)
+                    F_Main f2 = Application.OpenForms.OfType<F_Main>().FirstOrDefault();
+                    if (e != null && e.Error != null)
+                        MessageBox.Show("发送信息失败,可能网络太繁忙或网络中断.\r\n请重新尝试发送.", "调用发送错误", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    else if (f2 != null && e != null && !e.Cancelled)
                         f2.icon_TipIcon.ShowBalloonTip(5, "校讯通提示", "群发短信发送完毕,共发送 "+e.Result.ToString()+" 人", ToolTipIcon.Info);
-                    else
+                    else if (f2 != null)
                         f2.icon_TipIcon.ShowBalloonTip(5, "校讯通提示", "群发短信发送完毕", ToolTipIcon.Info);
                 }
                 catch
