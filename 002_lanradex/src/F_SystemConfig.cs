@@ -751,6 +751,10 @@ namespace lanradex
 					Application.DoEvents();
 				}
 				while(inputbox!=null && inputbox.IsDisposed == false);
+				if(F_InputBox.ReText.Trim()=="")
+				{
+					return;
+				}
 				bool returnvalue=PublicModule.norbevioService.AddExamType(F_InputBox.ReText.Trim());
 				if(returnvalue)
 				{
