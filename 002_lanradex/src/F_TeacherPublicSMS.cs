@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 
@@ -508,8 +509,19 @@ namespace lanradex
             if (chk_TimeToSend_swich.Checked)
             {
                 // The date text is in yyyy-MM-dd form. The combined string must parse as a date
-                // and time under the current culture, and this runs before the try below.
-                sendTime = Convert.ToDateTime(this.date_SendDate.Text + " " + this.msktxt_SendTime.Text);
+                // and time under the current culture, or the send stops here.
+                try
+                {
+                    sendTime = Convert.ToDateTime(this.date_SendDate.Text + " " + this.msktxt_SendTime.Text);
+                }
+                catch
+                {
+                    MessageBox.Show("定时发送的日期或时间不正确,请重新填写.", "定时发送", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    this.ProgressPanel.Visible = false;
+                    //启用控件
+                    EnableControls(true);
+                    return;
+                }
          
             }
             else
@@ -555,7 +567,7 @@ namespace lanradex
                
                 ProgressPanel.Visible = false;
 
-                F_Main main = (F_Main)Form.ActiveForm;
+                F_Main main = Application.OpenForms.OfType<F_Main>().FirstOrDefault();
                 // For generated ASMX event args, reading e.Result rethrows any error from the
                 // call. A failed send therefore lands in the catch below instead of showing a
                 // count.
@@ -580,7 +592,7 @@ namespace lanradex
                     this.txt_SmsBody.Text = "";
                     this.chk_TimeToSend_swich.Checked = false;
 
-                    F_Main main = (F_Main)Form.ActiveForm;
+                    F_Main main = Application.OpenForms.OfType<F_Main>().FirstOrDefault();
                     // Removes the label added in SendSMS_ToTeacher by rebuilding the same key from
                     // CurrentDate and CurrentTime.
                     main.statusBar.Items.Remove(main.statusBar.Items["SendBatchSMSstatesLab" + CurrentDate + CurrentTime]);
