@@ -448,7 +448,7 @@ namespace lanradex
                 {
                     for (int r_rCol = 0; r_rCol < grid_DateView.Columns.Count; r_rCol++)
                     {
-                        if (grid_DateView.Columns[r_rCol].Name == "") break;
+                        if (grid_DateView.Columns[r_rCol].Name == "") continue;
                         // Reset first so cells fixed since the last attempt lose their gold mark.
                         grid_DateView.Rows[r_rows].Cells[r_rCol].Style.BackColor = Color.White;
 
