@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Tests
 {
-    // The client's start (F_Login, F_Main) and the small dialogs of issue 5, against the stand-in.
+    // The client's start (F_Login, F_Main) and its small dialogs, against the stand-in.
     public class StartTests : Ui
     {
         private static int ChangePassword(string oldPwd, string newPwd)
