@@ -71,20 +71,27 @@ namespace Tests
             }
         }
 
+        // F_StudPublicSMS shown, with 2025级's 1班 ticked.
+        private static F_StudPublicSMS OpenWithClassTicked()
+        {
+            F_StudPublicSMS form = new F_StudPublicSMS();
+            form.Show();
+            Application.DoEvents();
+            TreeView tree = Find<TreeView>(form, "tree_SendObj");
+            tree.SelectedNode = tree.Nodes[0].Nodes["1"];
+            tree.Nodes[0].Nodes["1"].Nodes["000"].Checked = true;
+            return form;
+        }
+
         // 发送 goes to the ticked class's students whose parents have the service and to the ticked
         // group's members, each once.
         [Fact]
         public void StudPublicSMSCollectsTheTickedClassAndGroupOnce()
         {
             Login("zhangsan", "123456");
-            using (F_StudPublicSMS form = new F_StudPublicSMS())
+            using (F_StudPublicSMS form = OpenWithClassTicked())
             {
-                form.Show();
-                Application.DoEvents();
-                TreeView tree = Find<TreeView>(form, "tree_SendObj");
-                tree.SelectedNode = tree.Nodes[0].Nodes["1"];
-                tree.Nodes[0].Nodes["1"].Nodes["000"].Checked = true;
-                tree.Nodes[1].Nodes["1"].Checked = true;
+                Find<TreeView>(form, "tree_SendObj").Nodes[1].Nodes["1"].Checked = true;
                 Assert.Equal(new[] { "1", "2", "4" }, ((string[])Call(form, "GetStudID_A")).OrderBy(id => id));
             }
         }
@@ -95,13 +102,8 @@ namespace Tests
         {
             Login("zhangsan", "123456");
             string text = "明早七点半到校集合" + DateTime.Now.Ticks % 100000;
-            using (F_StudPublicSMS form = new F_StudPublicSMS())
+            using (F_StudPublicSMS form = OpenWithClassTicked())
             {
-                form.Show();
-                Application.DoEvents();
-                TreeView tree = Find<TreeView>(form, "tree_SendObj");
-                tree.SelectedNode = tree.Nodes[0].Nodes["1"];
-                tree.Nodes[0].Nodes["1"].Nodes["000"].Checked = true;
                 Find<CheckBox>(form, "chk_TimeToSend_swich").Checked = true;
                 Assert.True(Find<DateTimePicker>(form, "date_SendDate").Enabled);
                 Find<DateTimePicker>(form, "date_SendDate").Value = DateTime.Today.AddDays(1);
