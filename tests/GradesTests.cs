@@ -178,12 +178,15 @@ namespace Tests
         {
             using (F_StudCheckInAndOut form = Open<F_StudCheckInAndOut>())
             {
+                // The first activation shows today; coming back to the window keeps the query.
+                Call(form, "F_StudCheckInAndOut_Activated", form, EventArgs.Empty);
                 Answering(() => Call(form, handler, form, EventArgs.Empty), query =>
                 {
                     Find<RadioButton>(query, range).Checked = true;
                     Find<DateTimePicker>(query, "dtp_Begin").Value = DateTime.Today.AddDays(-days);
                     Find<Button>(query, "btn_OK").PerformClick();
                 });
+                Call(form, "F_StudCheckInAndOut_Activated", form, EventArgs.Empty);
                 DataTable shown = Shown(form);
                 Assert.Equal(spread, shown.Rows.Cast<DataRow>().Select(r => r[column].ToString()).Distinct().OrderBy(c => c));
                 Assert.StartsWith(DateTime.Today.AddDays(-days).ToString("yyyy-MM-dd"), Find<Label>(form, "lab_ViewDateRange").Text);

@@ -691,6 +691,7 @@ namespace lanradex
 		private string _classid="";
 
 		private int _showDateRange = 3; //1:今天 2：本周 3：上周
+		private bool _isFirstActivated = true;
 
 		private DataTable displayDT = new DataTable();
 
@@ -1236,13 +1237,17 @@ namespace lanradex
 
 		#region 窗体方法
 		/// <summary>
-		/// This runs every time the form regains focus, not only the first time. Each run sets the
-		/// range back to today and reloads the grid, so the initial value of _showDateRange only
-		/// lasts until the first activation.
+		/// The first activation sets the range to today and reloads the grid, so the initial value
+		/// of _showDateRange only lasts until then. Later activations keep the chosen range or
+		/// custom query.
 		/// </summary>
 		private void F_StudCheckInAndOut_Activated(object sender, System.EventArgs e)
 		{
-			tsmi_Query_Today_Click(this, new EventArgs());
+			if (_isFirstActivated)
+			{
+				_isFirstActivated = false;
+				tsmi_Query_Today_Click(this, new EventArgs());
+			}
 		}
 
 		private void F_StudCheckInAndOut_FormClosed(object sender, System.Windows.Forms.FormClosedEventArgs e)
