@@ -197,6 +197,29 @@ namespace Tests
             }
         }
 
+        // A class without students: the search finds nothing.
+        [Fact]
+        public void SearchInAnEmptyClassFindsNothing()
+        {
+            Login("system", "admin");
+            Assert.True(Server.AddClass(1, "002"));
+            try
+            {
+                using (F_StudCheckInAndOut form = Open<F_StudCheckInAndOut>())
+                {
+                    TreeView tree = Find<TreeView>(form, "tree_Class");
+                    tree.SelectedNode = tree.Nodes[0].Nodes["002"];
+                    Assert.Equal(0, Find<DataGridView>(form, "grid_StudentList").Rows.Count);
+                    Enter(form, "txt_Search", "c");
+                    Assert.Equal(0, Click(form, "btn_Search_Click"));
+                }
+            }
+            finally
+            {
+                Server.DeleteClass(1, "002");
+            }
+        }
+
         [Fact]
         public void AttendanceIsExportedToXls()
         {

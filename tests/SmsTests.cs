@@ -151,7 +151,8 @@ namespace Tests
             }
         }
 
-        // Chosen teachers: those of a group, all put on the send list.
+        // Chosen teachers: those of a group, all put on the send list; a search in a department
+        // without teachers finds nothing.
         [Fact]
         public void TeacherPublicSMSListsTheChosenGroupToSendTo()
         {
@@ -160,6 +161,11 @@ namespace Tests
             {
                 form.Show();
                 Application.DoEvents();
+                Call(form, "radioClick", Find<RadioButton>(form, "rdo_SendDept"), EventArgs.Empty);
+                ComboBox depts = Find<ComboBox>(form, "cmb_Dept_Dept");
+                depts.SelectedItem = depts.Items.Cast<ComboBoxItem>().First(d => d.Text == "教职工");
+                Enter(form, "txt_SearchKeys", "z");
+                Answering(Handler(form, "btn_SearchTeacher_Click"));
                 Call(form, "radioClick", Find<RadioButton>(form, "rdo_SendGroup"), EventArgs.Empty);
                 Find<ComboBox>(form, "cmb_group").SelectedIndex = 0;
                 Answering(Handler(form, "teacherList_AddAll_Click"));

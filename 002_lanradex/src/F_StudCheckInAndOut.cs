@@ -907,6 +907,8 @@ namespace lanradex
 
 		private void btn_Search_Click(object sender, System.EventArgs e)
 		{
+			// An empty list (a class without students) has no row 0 to move to.
+			if (grid_StudentList.Rows.Count == 0) return;
 			int i;
 			i = PublicModule.DataGridSearch(grid_StudentList, "SelectKeys", txt_Search.Text.Trim().ToUpper());
             grid_StudentList.CurrentCell = grid_StudentList.Rows[i].Cells[1];
@@ -916,6 +918,7 @@ namespace lanradex
        
 		private void txt_Search_TextChanged(object sender, System.EventArgs e)
 		{
+			if (grid_StudentList.Rows.Count == 0) return;
 			int i;
 			i = PublicModule.DataGridSearch(grid_StudentList, "SelectKeys", txt_Search.Text.Trim().ToUpper());
             grid_StudentList.CurrentCell = grid_StudentList.Rows[i].Cells[1];

@@ -844,6 +844,8 @@ namespace lanradex
 
         private void txt_SearchKeys_TextChanged(object sender, EventArgs e)
         {
+            // An empty list (a department or group without teachers) has no row 0 to move to.
+            if (grid_Teacher.Rows.Count == 0) return;
             // The typed text is uppercased before the search. The returned index is used directly,
             // so it has to be a valid row of grid_Teacher.
             int rowIndex = PublicModule.DataGridSearch(grid_Teacher, "SearchKeys", txt_SearchKeys.Text.Trim().ToUpper());
@@ -855,6 +857,7 @@ namespace lanradex
 
         private void btn_SearchTeacher_Click(object sender, EventArgs e)
         {
+            if (grid_Teacher.Rows.Count == 0) return;
             int rowIndex = PublicModule.DataGridSearch(grid_Teacher, "SearchKeys", txt_SearchKeys.Text.Trim().ToUpper());
             grid_Teacher.CurrentCell = grid_Teacher.Rows[rowIndex].Cells["SUserName"];
             grid_Teacher.Select();
