@@ -539,6 +539,10 @@ namespace Tests
                 Click(form, handler);
                 DataGridView view = Get<DataGridView>(form, grid);
                 Assert.Equal(new[] { "陈晓明", "林雨欣", "黄子豪" }, view.Rows.Cast<DataGridViewRow>().Take(3).Select(r => Convert.ToString(r.Cells[0].Value)));
+                // Copied from outside a spreadsheet: no CR LF at the end, the last cell whole.
+                Clipboard.SetText("陈晓明\t男");
+                Click(form, handler);
+                Assert.Equal("男", Convert.ToString(view.Rows[0].Cells[1].Value));
             }
             finally
             {

@@ -1436,8 +1436,10 @@ namespace lanradex
 			{
 				string str;
 				str=Clipboard.GetText();
+				// Text copied from outside a spreadsheet may lack the closing CR LF: it gets one.
+				if(!str.EndsWith("\r\n")) str+="\r\n";
 				// The last two characters are never read, so the CR LF that ends a spreadsheet
-				// copy does not open an empty extra row. An empty clipboard gives -2, the loop
+				// copy does not open an empty extra row. An empty clipboard gives 0, the loop
 				// does not run, and one empty row remains.
 				int StrLen=str.Length-2;
 				int Rows=0;

@@ -215,11 +215,13 @@ namespace lanradex
             try
             {
                 string RawStr = Clipboard.GetText();//获取粘贴板的内容
+                // Text copied from outside a spreadsheet may lack the closing CR LF: it gets one.
+                if (!RawStr.EndsWith("\r\n")) RawStr += "\r\n";
 
                 int Addrs, curRow, curCell;
 
                 // The last two characters are never read, so the CR LF at the end of a spreadsheet
-                // copy does not add an empty last row. Empty clipboard text gives -2, the loop
+                // copy does not add an empty last row. Empty clipboard text gives 0, the loop
                 // never runs and one blank row remains.
                 int strLength = RawStr.Length - 2;
 

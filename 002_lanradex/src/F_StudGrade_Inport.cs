@@ -504,9 +504,10 @@ namespace lanradex
             try
             {
                 string str = Clipboard.GetText();
-                // The last two characters are never read, on the assumption that a spreadsheet
-                // copy ends in CR LF. For "a\tb\r\nc\td\r\n" (length 12) the loop covers indexes 0
-                // to 9, ending on 'd'.
+                // Text copied from outside a spreadsheet may lack the closing CR LF: it gets one.
+                if (!str.EndsWith("\r\n")) str += "\r\n";
+                // The last two characters, the closing CR LF, are never read. For "a\tb\r\nc\td\r\n"
+                // (length 12) the loop covers indexes 0 to 9, ending on 'd'.
                 int strLength = str.Length - 2;
                 int n = 0;
                 // m is the 1-based column of the cell being filled, and it resets to 1 on each new

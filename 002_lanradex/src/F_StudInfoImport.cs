@@ -153,10 +153,12 @@ namespace lanradex
             try
             {
                 string strTemp = Clipboard.GetText();
+                // Text copied from outside a spreadsheet may lack the closing CR LF: it gets one.
+                if (!strTemp.EndsWith("\r\n")) strTemp += "\r\n";
                 // Stops two characters short so the CR LF that a spreadsheet copy puts after the
                 // last row does not open an empty extra row. For example, "a\tb\r\n" has length 5,
-                // so the loop reads only indexes 0 to 2, "a\tb". An empty clipboard gives a
-                // negative bound, and the grid keeps its single empty row.
+                // so the loop reads only indexes 0 to 2, "a\tb". An empty clipboard gives a bound
+                // of 0, and the grid keeps its single empty row.
                 int istrTemp = strTemp.Length - 2;
                 int irow = 0;
                 int icol = 1;
