@@ -485,9 +485,47 @@ namespace Tests
             });
         }
 
-        // A row without 姓名 stops the import, its cell is marked yellow and the grid is drawn again.
+        // A row whose date can't be read stops the import: the rows before it are taken off the
+        // grid, it and the rest stay for another try.
         [Fact]
-        public void ImportShowsANamelessRowYellow()
+        public void ImportStopsAtAnUnreadableDate()
+        {
+            string[] names = { "日期甲" + DateTime.Now.Ticks % 100000, "日期乙" + DateTime.Now.Ticks % 100000 };
+            WithForm(form =>
+            {
+                try
+                {
+                    Click(form, "tbtn_DataImport_Click");
+                    F_StudInfoImport import = form.f_StudInfoImport;
+                    Clipboard.SetText(names[0] + "\t2015-03-01\r\n" + names[1] + "\t不详\r\n");
+                    Click(import, "btn_Paste_Click");
+                    DataGridView grid = Get<DataGridView>(import, "grid_DateView");
+                    grid.Columns[0].Name = "姓名";
+                    grid.Columns[1].Name = "出生日期";
+                    ((ComboBox)import.Controls.Find("cmb_Class", true)[0]).SelectedIndex = 1;
+                    Assert.Equal(1, Click(import, "btn_Save_Click"));
+                    Assert.Equal(new[] { names[1] }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value.ToString()));
+                    Assert.False(Get<Panel>(import, "panel1").Visible);
+                    Answering(import.Close);
+                    Assert.Contains(names[0], Names(form));
+                }
+                finally
+                {
+                    foreach (string name in names)
+                    {
+                        Server.DeleteStudent(Server.SeachStudent(1, "000", name));
+                    }
+                    PublicModule.SetCoulName("");
+                }
+            });
+        }
+
+        // A row without 姓名 stops the import, its cell is marked yellow and the grid is drawn
+        // again, also when an unmapped column comes first.
+        [Theory]
+        [InlineData("\t男\r\n", 0)]
+        [InlineData("备注\t\t男\r\n", 1)]
+        public void ImportShowsANamelessRowYellow(string pasted, int nameColumn)
         {
             WithForm(form =>
             {
@@ -495,18 +533,18 @@ namespace Tests
                 F_StudInfoImport import = form.f_StudInfoImport;
                 try
                 {
-                    Clipboard.SetText("\t男\r\n");
+                    Clipboard.SetText(pasted);
                     Click(import, "btn_Paste_Click");
                     DataGridView grid = Get<DataGridView>(import, "grid_DateView");
-                    grid.Columns[0].Name = "姓名";
-                    grid.Columns[1].Name = "性别";
+                    grid.Columns[nameColumn].Name = "姓名";
+                    grid.Columns[nameColumn + 1].Name = "性别";
                     ((ComboBox)import.Controls.Find("cmb_Class", true)[0]).SelectedIndex = 1;
                     Pump();
                     int painted = 0;
                     grid.Paint += delegate { painted++; };
                     WithMain(import, () => Assert.Equal(0, Click(import, "btn_Save_Click")));
                     Pump();
-                    Assert.Equal(Color.Gold, grid.Rows[0].Cells[0].Style.BackColor);
+                    Assert.Equal(Color.Gold, grid.Rows[0].Cells[nameColumn].Style.BackColor);
                     Assert.True(painted > 0);
                     Answering(import.Close);
                 }

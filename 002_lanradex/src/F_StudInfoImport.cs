@@ -331,8 +331,8 @@ namespace lanradex
         {
             //待导入学生信息表
             ArrayList Stud = new ArrayList();
-            // Stud is declared outside the try so the SoapException handler can still see which
-            // rows were accepted before the failure.
+            // Stud is declared outside the try so the error handler can still see which rows were
+            // accepted before the failure.
             try
             {
                 //如果没有导入数据，则提示
@@ -890,8 +890,9 @@ namespace lanradex
                 }
 
             }
-            catch (System.Web.Services.Protocols.SoapException err)
+            catch (Exception err)
             {
+                panel1.Visible = false;
                 //删除已导入成功的行
                 String[] strStud = (String[])Stud.ToArray(typeof(string));
                 for (int i = 0; i < strStud.Length; i++)
@@ -907,7 +908,7 @@ namespace lanradex
 
                 MessageBox.Show(err.Message, "提示");
             }
-            // Reached only after a full run or a SoapException. The early returns above leave the
+            // Reached only after a full run or an error. The early returns above leave the
             // chosen class selected so the user can correct and retry.
             cmb_Class.SelectedIndex = 0;
 
