@@ -454,25 +454,24 @@ namespace Tests
             });
         }
 
-        [Fact]
-        public void ImportAddsThePastedRowsAndRefreshesTheList()
+        // Pastes two new students, 姓名 and column, into 资料导入 opened from 学籍管理, saves them
+        // into the first class (one message box), runs check, then deletes the students again.
+        private static void Import(string[] names, string column, string[] cells, Action<F_StudInfo, F_StudInfoImport> check)
         {
-            string[] names = { "导入甲" + DateTime.Now.Ticks % 100000, "导入乙" + DateTime.Now.Ticks % 100000 };
             WithForm(form =>
             {
                 try
                 {
                     Click(form, "tbtn_DataImport_Click");
                     F_StudInfoImport import = form.f_StudInfoImport;
-                    Clipboard.SetText(names[0] + "\t男\r\n" + names[1] + "\t女\r\n");
+                    Clipboard.SetText(names[0] + "\t" + cells[0] + "\r\n" + names[1] + "\t" + cells[1] + "\r\n");
                     Click(import, "btn_Paste_Click");
-                    DataGridView grid = (DataGridView)import.Controls.Find("grid_DateView", true)[0];
+                    DataGridView grid = Get<DataGridView>(import, "grid_DateView");
                     grid.Columns[0].Name = "姓名";
-                    grid.Columns[1].Name = "性别";
+                    grid.Columns[1].Name = column;
                     ((ComboBox)import.Controls.Find("cmb_Class", true)[0]).SelectedIndex = 1;
                     Assert.Equal(1, Click(import, "btn_Save_Click"));
-                    Answering(import.Close);
-                    Assert.Equal(names, Names(form).Skip(Names(form).Length - 2));
+                    check(form, import);
                 }
                 finally
                 {
@@ -485,38 +484,30 @@ namespace Tests
             });
         }
 
+        [Fact]
+        public void ImportAddsThePastedRowsAndRefreshesTheList()
+        {
+            string[] names = { "导入甲" + DateTime.Now.Ticks % 100000, "导入乙" + DateTime.Now.Ticks % 100000 };
+            Import(names, "性别", new[] { "男", "女" }, (form, import) =>
+            {
+                Answering(import.Close);
+                Assert.Equal(names, Names(form).Skip(Names(form).Length - 2));
+            });
+        }
+
         // A row whose date can't be read stops the import: the rows before it are taken off the
         // grid, it and the rest stay for another try.
         [Fact]
         public void ImportStopsAtAnUnreadableDate()
         {
             string[] names = { "日期甲" + DateTime.Now.Ticks % 100000, "日期乙" + DateTime.Now.Ticks % 100000 };
-            WithForm(form =>
+            Import(names, "出生日期", new[] { "2015-03-01", "不详" }, (form, import) =>
             {
-                try
-                {
-                    Click(form, "tbtn_DataImport_Click");
-                    F_StudInfoImport import = form.f_StudInfoImport;
-                    Clipboard.SetText(names[0] + "\t2015-03-01\r\n" + names[1] + "\t不详\r\n");
-                    Click(import, "btn_Paste_Click");
-                    DataGridView grid = Get<DataGridView>(import, "grid_DateView");
-                    grid.Columns[0].Name = "姓名";
-                    grid.Columns[1].Name = "出生日期";
-                    ((ComboBox)import.Controls.Find("cmb_Class", true)[0]).SelectedIndex = 1;
-                    Assert.Equal(1, Click(import, "btn_Save_Click"));
-                    Assert.Equal(new[] { names[1] }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value.ToString()));
-                    Assert.False(Get<Panel>(import, "panel1").Visible);
-                    Answering(import.Close);
-                    Assert.Contains(names[0], Names(form));
-                }
-                finally
-                {
-                    foreach (string name in names)
-                    {
-                        Server.DeleteStudent(Server.SeachStudent(1, "000", name));
-                    }
-                    PublicModule.SetCoulName("");
-                }
+                DataGridView grid = Get<DataGridView>(import, "grid_DateView");
+                Assert.Equal(new[] { names[1] }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value.ToString()));
+                Assert.False(Get<Panel>(import, "panel1").Visible);
+                Answering(import.Close);
+                Assert.Contains(names[0], Names(form));
             });
         }
 
